@@ -1,0 +1,26 @@
+using System.Linq;
+using System.Xml.Linq;
+
+namespace StageHelperClasses
+{
+    public class FieldOfView
+    {
+        public FieldOfViewPoint Start { get; private set; }
+        public FieldOfViewPoint End { get; private set; }
+
+        /// <summary>
+        /// A missing Start or End child is passed on as null to FieldOfViewPoint.
+        /// </summary>
+        public FieldOfView(XElement element)
+        {
+            var startElement = element.Elements("Start").FirstOrDefault();
+            Start = new FieldOfViewPoint(startElement);
+            End = new FieldOfViewPoint(element.Elements("End").FirstOrDefault());
+        }
+
+        public override string ToString()
+        {
+            return $"Start: ({Start}), End: ({End})";
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace StageHelperClasses
+{
+    public class FieldOfViewPoint
+    {
+        public double X { get; private set; }
+        public double Y { get; private set; }
+
+        public double Z { get; private set; }
+
+        /// <summary>
+        /// The parsed value is divided by 1000, so "2500" becomes 2.5; a missing element or
+        /// unparsable text gives NaN instead of throwing.
+        /// </summary>
+        private double ConvertFromXml(XElement element)
+        {
+            try
+            {
+                // double.Parse uses the current culture, so the decimal separator depends on
+                // machine settings.
+                double value = double.Parse(element.Value);
+                return (double)value / 1000;
+            }
+            catch (Exception)
+            {
+                return double.NaN;
+            }
+        }
+
+        /// <summary>
+        /// element itself must not be null; only a missing x, y or z child is tolerated.
+        /// </summary>
+        public FieldOfViewPoint(XElement element)
+        {
+            X = ConvertFromXml(element.Elements("x").FirstOrDefault());
+            Y = ConvertFromXml(element.Elements("y").FirstOrDefault());
+            Z = ConvertFromXml(element.Elements("z").FirstOrDefault());
+        }
+
+        public override string ToString()
+        {
+            return $"X: {X}, Y: {Y}, Z: {Z}";
+        }
+    }
+}

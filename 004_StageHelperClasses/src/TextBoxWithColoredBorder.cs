@@ -1,0 +1,57 @@
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System;
+using System.Windows.Forms;
+
+namespace StageHelperClasses
+{
+    public class TextBoxWithColoredBorder : TextBox
+    {
+        private Pen borderPen;
+        private bool modifyBorder;
+        private const Int32 WM_NCPAINT = 0x0085;
+        private const Int32 WM_PAINT = 0xF;
+
+        public TextBoxWithColoredBorder()
+            : base()
+        { borderPen = new Pen(Color.Red); }
+
+        [DllImport("user32")]
+        static extern IntPtr GetWindowDC(IntPtr hwnd);
+
+        public bool ModifyBorder
+        {
+            get { return modifyBorder; }
+            set
+            {
+                // Setting the same value again skips the repaint.
+                if (value != modifyBorder)
+                {
+                    modifyBorder = value;
+                    Invalidate();
+                    Update();
+                }
+            }
+        }
+        protected override void WndProc(ref Message m)
+        {
+            // The default painting runs first so the rectangle is drawn over it.
+            base.WndProc(ref m);
+            if (m.Msg == WM_NCPAINT || m.Msg == WM_PAINT)
+                if (modifyBorder)
+                    using (Graphics g = Graphics.FromHdc(GetWindowDC(this.Handle)))
+                    {
+                        // The DC from GetWindowDC covers the whole window, so the rectangle sits
+                        // on the outer edge, 0 to Width-1 and 0 to Height-1.
+                        g.DrawRectangle(borderPen, 0, 0, Width - 1, Height - 1);
+                    }
+        }
+        /// <summary>
+        /// The new colour shows only at the next paint, since nothing is invalidated here.
+        /// </summary>
+        public void SetBorderColor(Color color)
+        {
+            borderPen = new Pen(color);
+        }
+    }
+}
