@@ -129,7 +129,10 @@ namespace ViewModels
         {
             Indeterminate,
             Up,
-            Down
+            Down,
+            None = Indeterminate,
+            ForwardRotation = Down,
+            ReverseRotation = Up
         }
 
         public CountingDirection GetCountDirection()

@@ -39,7 +39,7 @@ namespace ViewModels
         /// Null, empty or unparseable text leaves applyChange uncalled. Parsing uses the invariant
         /// culture, so "1,000" gives 1000.
         /// </summary>
-        public static void ConvertTextToInt(this string soi, Action<int> applyChange)
+        public static void ConvertTextToInt(string soi, Action<int> applyChange)
         {
             if (!string.IsNullOrEmpty(soi))
             {
@@ -51,7 +51,7 @@ namespace ViewModels
             }
         }
 
-        public static void ConvertTextToUint(this string soi, Action<uint> applyChange)
+        public static void ConvertTextToUint(string soi, Action<uint> applyChange)
         {
             if (!string.IsNullOrEmpty(soi))
             {
@@ -66,7 +66,7 @@ namespace ViewModels
         /// <summary>
         /// Unlike the integer versions, this parses with the current culture.
         /// </summary>
-        public static void ConvertTextToFloat(this string soi, Action<float> applyChange)
+        public static void ConvertTextToFloat(string soi, Action<float> applyChange)
         {
             if (!string.IsNullOrEmpty(soi))
             {

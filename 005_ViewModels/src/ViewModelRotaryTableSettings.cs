@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Globalization;
 using ScanPackHelper;
-using static ScanPackHelper.EncoderCountDirectionTracker;
+using static ViewModels.EncoderCountDirectionTracker;
 using StageHelperClasses;
-using static StageHelperClasses.UtilityMethods;
+using static ViewModels.UtilityMethods;
 using ViewModels.EventArgClasses;
 
 namespace ViewModels

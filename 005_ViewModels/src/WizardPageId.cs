@@ -25,5 +25,11 @@ namespace ViewModels
         ConveyorLINEAR_Y,
         ConveyorLINEAR_Z,
         FinishPageNormal,
+        CURRENT_PAGE,
+        INTRODUCTION = Introduction,
+        SELECTION = GeneralConfiguration,
+        SYSTEM_TYPE = GeneralConfiguration,
+        Unset = NotYetAssigned,
+        FinishNormal = FinishPageNormal,
     }
 }

@@ -57,12 +57,12 @@ namespace ScanPackHelper
                 //Load tiling bmp in plugin folder
                 string bmp_file_name = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                 // tile.bmp must sit beside the assembly; if it is absent the catch returns null.
-                bmp_file_name += "\\tile.bmp";
+                bmp_file_name = Path.Combine(bmp_file_name, "tile.bmp");
                 Bitmap bmpTile = (Bitmap)Image.FromFile(bmp_file_name);
 
                 //Save half-toned image for debugging purposes
                 string out_file_name = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-                out_file_name += "\\halftone.bmp";
+                out_file_name = Path.Combine(out_file_name, "halftone.bmp");
 
                 //Tiling bitmap size
                 int n = bmpTile.Width;

@@ -257,9 +257,8 @@ namespace StageModels
                         else
                         {
                             // Example: 4000 counts and 8 stations give 500, so CountWrap is
-                            // (uint)(0.5 + 500 - 1) = 499. If both values are integers, the
-                            // division truncates first.
-                            StageParams.CountWrap = (uint)(0.5 + (double)(rotaryTableSettings.EncoderCountsPerRevolution / rotaryTableSettings.NumberOfStations) - 1);
+                            // (uint)(0.5 + 500 - 1) = 499.
+                            StageParams.CountWrap = (uint)(0.5 + (double)rotaryTableSettings.EncoderCountsPerRevolution / rotaryTableSettings.NumberOfStations - 1);
                             StageParams.Config |= (uint)RTableConfigFlags.AutoWrap;
                         }
                         if (!ViewModelStageTransform.OnlySaveInvertEncoderCountDirection)
