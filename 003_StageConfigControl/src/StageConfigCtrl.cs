@@ -5,7 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Xml.Linq;
 using System.Windows.Forms;
-using ScanPackHelper.ScanPackLib;
+using static ScanPackHelper.ScanPackLib;
 using StageModels;
 using StageHelperClasses;
 
