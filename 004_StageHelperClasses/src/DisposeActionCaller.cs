@@ -7,17 +7,17 @@ namespace StageHelperClasses
         private Action actionDispose;
 
         /// <summary>
-        /// Any exception from actionStart is swallowed, so the object is still built and the
+        /// Any exception from constructionAction is swallowed, so the object is still built and the
         /// dispose action still runs.
         /// </summary>
-        public DisposeActionCaller(Action actionDispose, Action actionStart = null)
+        public DisposeActionCaller(Action disposeAction, Action constructionAction = null)
         {
-            this.actionDispose = actionDispose;
+            this.actionDispose = disposeAction;
 
             try
             {
-                if (actionStart != null)
-                    actionStart();
+                if (constructionAction != null)
+                    constructionAction();
             }
             catch (Exception)
             { }

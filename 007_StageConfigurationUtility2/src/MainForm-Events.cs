@@ -1,5 +1,4 @@
 using System;
-using StageErrorLogCtrl;
 using System.Windows.Forms;
 using Microsoft.Win32;
 

@@ -514,9 +514,9 @@ namespace StageConfigurationUtility2
             }
 
             int nDirectoryFilesCopied = 0;
-            // The final argument and the ref count come from the helper. When the count copied
+            // The final argument and the out count come from the helper. When the count copied
             // differs from the count found, the result is logged as a caution, not a failure.
-            int copied = XmlConfigHelper.CopyXmlConfiguration(source_path, destination_path, ref nDirectoryFilesCopied, true);
+            int copied = XmlConfigHelper.CopyXmlConfiguration(source_path, destination_path, out nDirectoryFilesCopied, true);
 
             string adverb = (isRestoring) ? "Restored" : "Backed up";
             if (copied != nDirectoryFilesCopied)
@@ -875,6 +875,9 @@ namespace StageConfigurationUtility2
                     // This must come before RemoveOlderBackups and the model reload, because both
                     // read this folder.
                     StageHelperClasses.XmlConfigHelper.PathToUserXMLConfigurationFolder = StageHelperClasses.XmlConfigHelper.GetScannerDataFolder(this.ScannerNameSelected, true);
+                    // A scanner seen for the first time has no data folder yet; the models create
+                    // their files in it.
+                    Directory.CreateDirectory(StageHelperClasses.XmlConfigHelper.PathToUserXMLConfigurationFolder);
 
                     RemoveOlderBackups();
 

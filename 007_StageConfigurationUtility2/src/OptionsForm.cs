@@ -1,4 +1,3 @@
-using StageErrorLogCtrl;
 using System.Windows.Forms;
 using Microsoft.Win32;
 

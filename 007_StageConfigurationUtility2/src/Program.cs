@@ -22,7 +22,7 @@ namespace StageConfigurationUtility2
         /// <summary>
         /// Used both for writing dumps and for purging old ones.
         /// </summary>
-        public static string ExceptionDumpFolder = @"C:\ProgramData\ZALMETO\StageConfigurationUtility\";
+        public static string ExceptionDumpFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "ZALMETO", "StageConfigurationUtility");
 
         /// <summary>
         /// The main entry point for the application.

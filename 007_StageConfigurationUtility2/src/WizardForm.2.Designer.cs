@@ -10,7 +10,6 @@ namespace StageConfigurationUtility2
             this.IntroductionPage.Size = new System.Drawing.Size(984, 560);
             this.IntroductionPage.TabIndex = 0;
             this.IntroductionPage.Text = "Introduction";
-            this.IntroductionPage.Validations = ((System.Collections.Generic.List<System.Action<System.ComponentModel.CancelEventArgs>>)(resources.GetObject("IntroductionPage.Validations")));
             this.IntroductionPage.WizardForm = null;
             // 
             // richTextBoxIntroduction
@@ -39,7 +38,6 @@ namespace StageConfigurationUtility2
             this.wizardPageRotaryTableFinish.Text = "Finish";
             this.wizardPageRotaryTableFinish.InitializeHandler = null;
             this.wizardPageRotaryTableFinish.ParentPage = null;
-            this.wizardPageRotaryTableFinish.Validations = ((System.Collections.Generic.List<System.Action<System.ComponentModel.CancelEventArgs>>)(resources.GetObject("wizardPageRotaryTableFinish.Validations")));
             this.wizardPageRotaryTableFinish.WizardForm = null;
 
             // 
@@ -81,7 +79,6 @@ namespace StageConfigurationUtility2
             this.RotaryStagePage.Text = "Rotary Stage Configuration";
             this.RotaryStagePage.InitializeHandler = null;
             this.RotaryStagePage.ParentPage = null;
-            this.RotaryStagePage.Validations = ((System.Collections.Generic.List<System.Action<System.ComponentModel.CancelEventArgs>>)(resources.GetObject("RotaryStagePage.Validations")));
             this.RotaryStagePage.WizardForm = null;
             // 
             // labelUnitsRotaryYStage
@@ -383,7 +380,6 @@ namespace StageConfigurationUtility2
             this.LinearStagePage.Text = "Linear Stage Configuration";
             this.LinearStagePage.InitializeHandler = null;
             this.LinearStagePage.ParentPage = null;
-            this.LinearStagePage.Validations = ((System.Collections.Generic.List<System.Action<System.ComponentModel.CancelEventArgs>>)(resources.GetObject("LinearStagePage.Validations")));
             this.LinearStagePage.WizardForm = null;
             // 
             // label3
@@ -782,7 +778,6 @@ namespace StageConfigurationUtility2
             this.ConveyorPage.Text = "Conveyor Configuration";
             this.ConveyorPage.InitializeHandler = null;
             this.ConveyorPage.ParentPage = null;
-            this.ConveyorPage.Validations = ((System.Collections.Generic.List<System.Action<System.ComponentModel.CancelEventArgs>>)(resources.GetObject("ConveyorPage.Validations")));
             this.ConveyorPage.WizardForm = null;
             // 
             // comboBoxUnitsConveyor

@@ -1,28 +1,20 @@
 using AeroWizard;
 using BelneDex;
 using ScanPackHelper;
-using ScannerCoordinationControl;
 using StageConfigControl;
 using StageHelperClasses;
 using StageModels;
 using StageScannerCoordinationControl;
 using StageTransformControl;
-using StageTransformModels;
-using StageConfigurationUtility2.Validations;
-using StageConfigurationUtility2.WizardPages.Configuration;
-using StageConfigurationUtility2.WizardPages.Validations;
 using System;
 using System.Linq;
 using System.Windows.Forms;
 using StageConfigurationUtility2.Events;
 using System.ComponentModel;
-using RotaryTableSettings;
 using StageConfigurationUtility2.WizardPages;
-using StageConfigurationUtility2.ModelUI;
 using System.Windows.Forms.VisualStyles;
 using ViewModels;
 using static ViewModels.ViewModelWizard;
-using StageConfigurationUtility2.Exceptions;
 
 namespace StageConfigurationUtility2
 {
@@ -372,14 +364,14 @@ namespace StageConfigurationUtility2
 
         private void TextCountsPerLength_Validating(object sender, CancelEventArgs e)
         {
-            // The counts fields pass the transform model's user units to the check, while the
-            // others pass 0f.
-            e.Cancel = ViewModels.UIUtilities.ValidateTheBasicsFloat(true, new ViewModels.ViewModelWizard(), toolTip1, "Counts Per Length", textCountsPerLength, errorProviderTextCountsPerLength, null, (dc) => { return dc.MainForm.stageTransformModel.UserUnits; });
+            // The counts fields pass their minimum from Settings to the check, while the others
+            // pass 0f.
+            e.Cancel = ViewModels.UIUtilities.ValidateTheBasicsFloat(true, new ViewModels.ViewModelWizard(), toolTip1, "Counts Per Length", textCountsPerLength, errorProviderTextCountsPerLength, null, (dc) => { return Properties.Settings.Default.MinimumCountsPerSelectedLengthLinearStage; });
         }
 
         private void TextCountsPerRev_Validating(object sender, CancelEventArgs e)
         {
-            e.Cancel = ViewModels.UIUtilities.ValidateTheBasicsFloat(true, new ViewModels.ViewModelWizard(), toolTip1, "Counts Per Revolution", textCountsPerRev, errorProviderTextCountsPerRev, null, (dc) => { return dc.MainForm.stageTransformModel.UserUnits; });
+            e.Cancel = ViewModels.UIUtilities.ValidateTheBasicsFloat(true, new ViewModels.ViewModelWizard(), toolTip1, "Counts Per Revolution", textCountsPerRev, errorProviderTextCountsPerRev, null, (dc) => { return Properties.Settings.Default.MinimumCountsPerRevolutionRotaryStage; });
         }
 
         private void TextTravelLength_Validating(object sender, CancelEventArgs e)

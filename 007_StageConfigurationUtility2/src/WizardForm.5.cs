@@ -8,12 +8,9 @@ using StageHelperClasses;
 using ScanPackHelper;
 using System.Xml.Linq;
 using static StageHelperClasses.LogManager;
-using static StageHelperClasses.StageMotion;
 using static ScanPackHelper.ScanPackLib;
 using static System.Reflection.BindingFlags;
-using static ScanPackHelper.ScanPack_Enums;
 using static System.String;
-using static StageHelperClasses.GrabAndDisplayPointFormClass;
 using static StageHelperClasses.XmlConfigHelper;
 using StageConfigurationUtility2.WizardPages;
 using static System.Convert;
@@ -722,13 +719,6 @@ namespace StageConfigurationUtility2
                 XmlConfigHelper.PathToUserXMLConfigurationFolder);
             // Leaving the wizard sets the units back to meters with a factor of 1.
             MainForm.SetUnits(@"m", 1F);
-        }
-
-        private class EncoderMonitor
-        {
-            public RegisteredWaitHandle handle = null;
-            public Point_3d_type world_position_prev;
-            public StageType current_stage_type;
         }
     }    
 }

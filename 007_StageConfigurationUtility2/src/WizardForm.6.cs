@@ -66,7 +66,7 @@ namespace StageConfigurationUtility2
                 MainForm.UpdateScannerConfigurationFolderOnLinux();
                 MainForm.UpdateScannerConfigurationFromXmlFiles();
                 MainForm._stageBasicTestsCtrl.ClearSelectedStages(); // Causes refresh of debug dump display
-                LogManager.LogMsg("InitScanner");
+                LogManager.LogMsg("InitScanner", EventsMsgType.Operational);
                 SPK_RC rc;
                 rc = ScanPackLib.InitScanner(this.MainForm.stageScannerCoordinationModel.sdh);
                 // A failed restart is only logged, and the wizard still finishes.
@@ -522,7 +522,7 @@ namespace StageConfigurationUtility2
             ViewModelRotaryTableSettings.SetInvertEncoderCountDirection();
 
             labelEncoderCountDirectionDetected.Visible = true;
-            labelEncoderCountDirectionDetected.Text = ViewModelRotaryTableSettings.EncoderCountDirectionModified ? Resources.EncoderCountDirectionDetected : Resources.EncoderCountDirectionNOTDetected;
+            labelEncoderCountDirectionDetected.Text = ViewModelRotaryTableSettings.EncoderCountDirectionModified ? Properties.Resources.EncoderCountDirectionDetected : Properties.Resources.EncoderCountDirectionNOTDetected;
             toolTip1.SetToolTip(labelEncoderCountDirectionDetected, ViewModelRotaryTableSettings.EncoderCountDirectionModified ? "Enough encoder counts were detected in the direction of motion." : "There were not enough encoder counts detected in the direction of motion.");
 
             // The follow-up hint appears only when enough counts were detected.
@@ -571,7 +571,7 @@ namespace StageConfigurationUtility2
             switch (measuredCountingDirection)
             {
                 case EncoderCountDirectionTracker.CountingDirection.Indeterminate:
-                    message = string.Format(Resources.FormatEncoderCountsPerRevolutionIndeterminateResult);
+                    message = string.Format(Properties.Resources.FormatEncoderCountsPerRevolutionIndeterminateResult);
                     ViewModelStageTransform.ViewModelRotaryTableSettings.MeasuredCountsPerRevolution = 0;
                     pictureBoxEncoderCountsPerRevolutionStatusWindowIconImageBox.Image = SystemIcons.Error.ToBitmap();
                     break;
@@ -600,7 +600,7 @@ namespace StageConfigurationUtility2
                     // The window is inclusive at both ends, so with a 2% tolerance any truncated
                     // percentage from 98 to 102 passes.
                     bool passedTestTolerance = ((percentDifference <= (100 + toleranceInPercent)) && (percentDifference >= (100 - toleranceInPercent)));
-                    message = passedTestTolerance ? string.Format(Resources.FormatEncoderCountsPerRevolutionPassed, toleranceInPercent) : string.Format(Resources.FormatEncoderCountsPerRevolutionOutofTolerance, toleranceInPercent);
+                    message = passedTestTolerance ? string.Format(Properties.Resources.FormatEncoderCountsPerRevolutionPassed, toleranceInPercent) : string.Format(Properties.Resources.FormatEncoderCountsPerRevolutionOutofTolerance, toleranceInPercent);
 
                     pictureBoxEncoderCountsPerRevolutionStatusWindowIconImageBox.Image = passedTestTolerance ? SystemIcons.Information.ToBitmap() : SystemIcons.Error.ToBitmap();
                     break;

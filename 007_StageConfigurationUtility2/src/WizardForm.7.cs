@@ -408,9 +408,7 @@ namespace StageConfigurationUtility2 {
 			// 
 			// imageList1
 			// 
-			this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
 			this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-			this.imageList1.Images.SetKeyName(0, "640x360.JPG");
 			// 
 			// groupBox1
 			// 
@@ -486,7 +484,6 @@ namespace StageConfigurationUtility2 {
 			this.wizardPageRotaryTableIndexOffset.Size = new System.Drawing.Size(988, 564);
 			this.wizardPageRotaryTableIndexOffset.TabIndex = 16;
 			this.wizardPageRotaryTableIndexOffset.Text = "Index Offset";
-			this.wizardPageRotaryTableIndexOffset.Validations = ((System.Collections.Generic.List<System.Action<System.ComponentModel.CancelEventArgs>>)(resources.GetObject("wizardPageRotaryTableIndexOffset.Validations")));
 			this.wizardPageRotaryTableIndexOffset.WizardForm = null;
 			// 
 			// groupBoxThiccIndexOffsetIndexOffsetSetting

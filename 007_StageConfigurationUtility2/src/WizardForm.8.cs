@@ -35,7 +35,6 @@ namespace StageConfigurationUtility2
             this.StageCompletePage.Size = new Size(918, 688);
             this.StageCompletePage.TabIndex = 11;
             this.StageCompletePage.Text = " ";
-            this.StageCompletePage.Validations = ((List<Action<System.ComponentModel.CancelEventArgs>>)(resources.GetObject("StageCompletePage.Validations")));
             this.StageCompletePage.WizardForm = null;
             //                                                              
             // labelStageCompleteStatus                                     
@@ -61,7 +60,6 @@ namespace StageConfigurationUtility2
             this.FinishPage.Size = new Size(1046, 816);
             this.FinishPage.TabIndex = 2;
             this.FinishPage.Text = " ";
-            this.FinishPage.Validations = ((List<Action<System.ComponentModel.CancelEventArgs>>)(resources.GetObject("FinishPage.Validations")));
             this.FinishPage.WizardForm = null;
             //
             // errorProviderTextCountsPerLength

@@ -6,7 +6,6 @@ using StageConfigurationUtility2.Events;
 using StageHelperClasses;
 using StageModels;
 using StageTransformControl;
-using StageTransformControl.IndexOffsetWizard;
 using System.Threading;
 using System.Windows.Forms;
 using ViewModels;
@@ -39,11 +38,16 @@ namespace StageConfigurationUtility2
             public const int SIMULATOR_COUNTS_PER_METER = 1000000;
         }
 
+        /// <summary>
+        /// Navigation direction; Next and Back name Forward and Backward.
+        /// </summary>
         public enum Direction
         {
             Backward,
             Forward,
-            Stasis
+            Stasis,
+            Next = Forward,
+            Back = Backward
         }
 
         /// <summary>

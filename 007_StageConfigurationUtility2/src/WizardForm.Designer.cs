@@ -374,7 +374,6 @@ namespace StageConfigurationUtility2
             this.SelectionPage.Size = new System.Drawing.Size(984, 560);
             this.SelectionPage.TabIndex = 8;
             this.SelectionPage.Text = "General Configuration";
-            this.SelectionPage.Validations = ((System.Collections.Generic.List<System.Action<System.ComponentModel.CancelEventArgs>>)(resources.GetObject("SelectionPage.Validations")));
             this.SelectionPage.WizardForm = null;
             // 
             // tableLayoutPanelGeneralOuter

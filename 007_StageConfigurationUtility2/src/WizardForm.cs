@@ -11,16 +11,6 @@ namespace StageConfigurationUtility2
 	{
 
 		 /// <summary>
-		 /// Navigation direction has only two states, so any navigation that is not Next is treated
-		 /// as Back.
-		 /// </summary>
-		 enum Direction
-		{
-			Next,
-			Back
-		}
-
-		 /// <summary>
 		 /// Starts false, so the first commit after construction is not suppressed.
 		 /// </summary>
 		 bool weJustRebuiltTheListAndDontWantToCommit = false;
@@ -132,7 +122,6 @@ namespace StageConfigurationUtility2
 		/// </summary>
 		public ViewModels.ViewModelRotaryTableSettings ViewModelRotaryTableSettings { get; private set; }
 
-		private System.ComponentModel.IContainer components;
 		private ImageList imageList1;
 		private GroupBox groupBox1;
 		private Label lblOutputFolder;

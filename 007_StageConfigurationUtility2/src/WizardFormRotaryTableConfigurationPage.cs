@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using BelneDex;
 using ScanPackHelper;
-using StageConfigurationUtility2.CustomControls;
 using StageConfigurationUtility2.Properties;
 using StageHelperClasses;
 using StageModels;

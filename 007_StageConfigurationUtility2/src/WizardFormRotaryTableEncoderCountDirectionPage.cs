@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using StageConfigurationUtility2.Properties;
 using StageHelperClasses;
-using StageHelperClasses.Interfaces;
 using StageModels;
 using ViewModels;
 

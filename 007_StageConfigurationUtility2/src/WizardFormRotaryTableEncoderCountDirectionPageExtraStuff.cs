@@ -25,7 +25,7 @@ namespace StageConfigurationUtility2
             checkBoxIndexOffsetGuideLaser.Text = laserOn
                 ? StageConfigurationUtility2.Properties.Resources.IndexOffsetGuideLaserTextON
                 : StageConfigurationUtility2.Properties.Resources.IndexOffsetGuideLaserTextOFF;
-            pictureBoxIndexOffsetLaserStatus.Image = ( laserOn ? Resources.Green_96 : Resources.Red_96 );
+            pictureBoxIndexOffsetLaserStatus.Image = ( laserOn ? Properties.Resources.Green_96 : Properties.Resources.Red_96 );
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using StageConfigurationUtility2.Properties;
 using StageHelperClasses;
-using StageHelperClasses.Interfaces;
 using StageModels;
 using ViewModels;
 

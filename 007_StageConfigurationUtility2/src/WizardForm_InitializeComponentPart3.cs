@@ -404,7 +404,6 @@ namespace StageConfigurationUtility2
             this.RotaryTablePage.Size = new System.Drawing.Size(984, 560);
             this.RotaryTablePage.TabIndex = 11;
             this.RotaryTablePage.Text = "Rotary Table Configuration";
-            this.RotaryTablePage.Validations = ((System.Collections.Generic.List<System.Action<System.ComponentModel.CancelEventArgs>>)(resources.GetObject("RotaryTablePage.Validations")));
             this.RotaryTablePage.WizardForm = null;
             // 
             // tableLayoutPanelRotaryTableConfigurationXandYDistance

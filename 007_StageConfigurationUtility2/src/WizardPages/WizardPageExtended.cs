@@ -3,7 +3,6 @@ using StageConfigControl;
 using StageConfigurationUtility2;
 using StageHelperClasses;
 using StageModels;
-using StageModels.Helpers;
 using ScanPackHelper;
 using System;
 using System.Collections.Generic;
