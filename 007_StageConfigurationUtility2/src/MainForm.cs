@@ -645,14 +645,14 @@ namespace StageConfigurationUtility2
         }
 
         /// <summary>
-        /// The comparison works on text only, ignoring case. For example, "C:\Cfg\" and "c:\cfg"
-        /// are equal, but a relative path and its absolute form are not.
+        /// The comparison works on text only, ignoring case and the kind of slash. For example,
+        /// "C:\Cfg\" and "c:/cfg" are equal, but a relative path and its absolute form are not.
         /// </summary>
         private bool IsFilePathsEquivalent(string source, string dest)
         {
             // Remove trailing "." and "\"
-            string copyDest = RemoveAnyTerminalPeriod(RemoveAnyTerminalBackslash(dest));
-            string copySource = RemoveAnyTerminalPeriod(RemoveAnyTerminalBackslash(source));
+            string copyDest = RemoveAnyTerminalPeriod(RemoveAnyTerminalBackslash(dest.Replace('/', '\\')));
+            string copySource = RemoveAnyTerminalPeriod(RemoveAnyTerminalBackslash(source.Replace('/', '\\')));
 
             return (string.Compare(copyDest, copySource, StringComparison.OrdinalIgnoreCase) == 0);
         }
