@@ -280,6 +280,7 @@ namespace StageConfigurationUtility2
             bindingSourceInViewParameters.DataSource = ViewModelStageTransform.ViewModelParametersInview;
             bindingSourceInViewHysteresisParameters.DataSource = ViewModelStageTransform.ViewModelParametersInviewHysteresis;
             bindingSourceIndexOffset.DataSource = ViewModelStageTransform.DataContextIndexOffsetWizard;
+            ReadBindingsOnPropertyChanged(this);
 
             // The Tag strings let one shared handler tell these combo boxes apart, so changing a
             // Tag changes which branch that handler takes.

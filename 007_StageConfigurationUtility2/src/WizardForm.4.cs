@@ -320,7 +320,7 @@ namespace StageConfigurationUtility2
         {
             // If no axis radio is checked, the title gets no axis suffix.
             string axisLetter = string.Empty;
-            RotaryStagePage.SubscribeSelectedIndexChanged();
+            RotaryTablePage.SubscribeSelectedIndexChanged();
             if (this.radioButtonRotaryTableAxisX.Checked)
             {
                 axisLetter = "X";

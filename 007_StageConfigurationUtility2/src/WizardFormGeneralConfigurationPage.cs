@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using AeroWizard;
 using ScanPackHelper;
@@ -239,9 +240,14 @@ namespace StageConfigurationUtility2
             model.inViewHyst.End = new Point_3d_type { x = inViewHysteresis.EndX, y = inViewHysteresis.EndY, z = inViewHysteresis.EndZ };
         }
 
+        /// <summary>
+        /// The controller learns the table's axis from the transform, which the live pages that
+        /// follow need, so it is saved when the page is left forward.
+        /// </summary>
         private void RotaryTablePage_Commit(object sender, WizardPageConfirmEventArgs e)
         {
             RotaryTablePage_PerformCommit();
+            MainForm.stageTransformModel.ModelDataToXmlFile();
         }
 
         // Commit is raised only when moving forward; leaving a page backwards rolls it back with
@@ -330,11 +336,42 @@ namespace StageConfigurationUtility2
             }
             model.homeSensorIsAtPositiveEnd = metersPerCount < 0;
             model.SensorToOrigin = model.homeSensorIsAtPositiveEnd ? sensorToOrigin : -sensorToOrigin;
-            model.countsPerUserLinearUnit = MetersPerUserUnit / Math.Abs(metersPerCount);
+            // The scale is stored as a float, so the counts keep the six digits a float holds.
+            double countsPerUserLinearUnit = MetersPerUserUnit / Math.Abs((double)metersPerCount);
+            model.countsPerUserLinearUnit = float.Parse(countsPerUserLinearUnit.ToString("G6", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
 
             // A master's range starts at 0; a slave's is centred on 0, so it spans twice CountMax.
             bool isMaster = GetStageConfig(model, STAGE_CONFIG.DIRECTION_IS_SLAVE_TO_NEXT_LOWEST_STAGE);
             model.maxAxisTravel = (isMaster ? 1 : 2) * model.StageParams.CountMax / model.countsPerUserLinearUnit * MetersPerUserUnit;
+        }
+
+        #endregion
+
+        #region Bindings
+
+        /// <summary>
+        /// Mono's bindings do not follow INotifyPropertyChanged, so each binding to a view model
+        /// reads its value again when that property changes, until the form is disposed.
+        /// </summary>
+        private void ReadBindingsOnPropertyChanged(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                {
+                    if ((binding.DataSource as BindingSource)?.DataSource is System.ComponentModel.INotifyPropertyChanged model)
+                    {
+                        System.ComponentModel.PropertyChangedEventHandler handler = (sender, e) =>
+                        {
+                            if (e.PropertyName == binding.BindingMemberInfo.BindingField && !control.IsDisposed)
+                                binding.ReadValue();
+                        };
+                        model.PropertyChanged += handler;
+                        Disposed += (sender, e) => model.PropertyChanged -= handler;
+                    }
+                }
+                ReadBindingsOnPropertyChanged(control);
+            }
         }
 
         #endregion

@@ -288,7 +288,6 @@ namespace StageConfigurationUtility2
             this.buttonEncoderCountsPerRevolutionTest.TabStop = false;
             this.buttonEncoderCountsPerRevolutionTest.Text = "Test";
             this.buttonEncoderCountsPerRevolutionTest.UseVisualStyleBackColor = true;
-            this.buttonEncoderCountsPerRevolutionTest.Visible = false;
             // 
             // groupBoxThiccEncoderCountsPerRevolutionProcedure
             // 

@@ -7,7 +7,7 @@
 //   SPK_EMULATED_CONTROLLERS  comma separated controller names (default: "<computer name>.local")
 //   SPK_CONTROLLER_DIR        folder holding one storage folder per controller (default: temp folder)
 //   SPK_DATA_DIR              the PC configuration folder read by InitScanner (SPK_DATA_DIR\<scanner>)
-//   SPK_ROTARY_RPM            speed of the rotary table turned by the operator (default 30 rev/min)
+//   SPK_ROTARY_RPM            speed of the rotary table turned by the operator (default 7 rev/min)
 //   SPK_ROTARY_COUNTS_PER_REV true encoder counts per revolution of that table (default 3600)
 //   SPK_ROTARY_CLOCKWISE      1 = the operator turns the table clockwise (default), 0 = counterclockwise
 using System;
@@ -354,20 +354,20 @@ namespace ScanPackHelper
         /// <summary>
         /// The count of the rotary table, turned by the operator at SPK_ROTARY_RPM. Turning clockwise
         /// counts down unless the DIRECTION bit inverts the count; with AUTO_WRAP the count wraps
-        /// at CountWrap.
+        /// after CountWrap.
         /// </summary>
         private static double RotaryCount(Controller c, Axis axis, double now)
         {
             double countsPerRev = SettingNumber("SPK_ROTARY_COUNTS_PER_REV", 3600);
-            double revolutions = (now - c.RotaryStart) * SettingNumber("SPK_ROTARY_RPM", 30) / 60.0;
+            double revolutions = (now - c.RotaryStart) * SettingNumber("SPK_ROTARY_RPM", 7) / 60.0;
             double sign = Setting("SPK_ROTARY_CLOCKWISE", "1") == "0" ? 1 : -1;
             if ((axis.Params.Config & (uint)STAGE_CONFIG.DIRECTION) != 0)
                 sign = -sign;
             double count = sign * revolutions * countsPerRev;
             if ((axis.Params.Config & (uint)STAGE_CONFIG.AUTO_WRAP) != 0 && axis.Params.CountWrap > 0)
             {
-                double wrap = axis.Params.CountWrap + 1.0;
-                count = ((count % wrap) + wrap) % wrap;
+                // The remainder keeps the sign, so a table counting down runs from 0 to -CountWrap.
+                count = count % (axis.Params.CountWrap + 1.0);
             }
             return Math.Round(count);
         }
@@ -568,7 +568,9 @@ namespace ScanPackHelper
                     continue;
                 try
                 {
-                    field.SetValue(value, Convert.ChangeType(child.Value, field.FieldType, CultureInfo.InvariantCulture));
+                    // Floats are written as XML numbers, INF included.
+                    field.SetValue(value, field.FieldType == typeof(float) ? System.Xml.XmlConvert.ToSingle(child.Value)
+                        : Convert.ChangeType(child.Value, field.FieldType, CultureInfo.InvariantCulture));
                 }
                 catch (FormatException)
                 {

@@ -1,0 +1,166 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using ScanPackHelper;
+using StageConfigurationUtility2;
+using StageConfigurationUtility2.WizardPages;
+using StageHelperClasses;
+using Xunit;
+
+namespace Tests
+{
+    public class WizardTests
+    {
+        private static XElement Element(string file, string name)
+        {
+            return XElement.Load(file).Element(name);
+        }
+
+        private static void ChooseStages(WizardSession wizard, params string[] axes)
+        {
+            wizard.Get<RadioButton>("radioButtonSystemTypeIsStages").Checked = true;
+            foreach (string axis in axes)
+            {
+                wizard.Get<CheckBox>(axis).Checked = true;
+            }
+        }
+
+        private static void FillLinearStage(WizardSession wizard)
+        {
+            wizard.Get<RadioButton>("radioButtonLinearMaster").Checked = true;
+            wizard.Get<TextBox>("textCountsPerLength").Text = "1000";
+            wizard.Get<TextBox>("textTravelLength").Text = "0.3";
+            wizard.Get<TextBox>("textHomeSensorToOrigin").Text = "0.01";
+            wizard.Get<RadioButton>("radioMediumLinear").Checked = true;
+        }
+
+        [Fact]
+        public void LinearStagePath_WritesTheStageAndTransformAndASecondRunShowsThem()
+        {
+            using (var wizard = new WizardSession())
+            {
+                ProgramSession session = wizard.Program;
+                Assert.Single(Directory.GetDirectories(session.DataFolder, "Backup via StageConfig *"));
+                Assert.Equal("Stage Configuration Wizard - Introduction", wizard.Title);
+
+                wizard.Next();
+                Assert.Equal("Stage Configuration Wizard - General Configuration", wizard.Title);
+                ChooseStages(wizard, "checkLinearX");
+                wizard.Next();
+                Assert.Equal(new[] { "Introduction", "General Configuration", "Linear X", "X Done", "Finish" }, wizard.PageButtons);
+                Assert.Equal("Stage Configuration Wizard - Linear X Axis (Stage A)", wizard.Title);
+
+                FillLinearStage(wizard);
+                wizard.Next();
+                Assert.Equal("Axis has been configured", wizard.Get<Label>("labelStageCompleteStatus").Text);
+                var model = session.Form.stageConfigModelA;
+                Assert.Equal(300, model.StageParams.CountMax);
+                Assert.Equal((float)(3.16 * 0.02 * 1000), model.StageParams.VelocityMax, 3);
+
+                wizard.Next();
+                wizard.Next();
+                Assert.True(wizard.Outer.IsDisposed || !wizard.Outer.Visible);
+
+                Assert.Equal("300", Element(session.DataFile("StageParamsA.xml"), "Stage_params_type").Element("CountMax").Value);
+                XElement xform = Element(session.DataFile("StageTransform.xml"), "Xform_3d_type");
+                Assert.Equal(0.001f, float.Parse(xform.Element("Xx").Value), 6);
+                Assert.Equal(-0.01f, float.Parse(xform.Element("Dx").Value), 6);
+                Assert.Equal("4", Element(session.DataFile("CoordinationParams.xml"), "Coordination_params_type").Element("Mode").Value);
+                Assert.Equal("300", Element(Path.Combine(session.ControllerFolder, "StageParamsA.xml"), "Stage_params_type").Element("CountMax").Value);
+                var live = new Xform_3d_type();
+                ScanPackLib.GetStage2WorldXform(session.Form.ScannerHandle, ref live);
+                Assert.Equal(0.001f, live.Xx, 6);
+
+                wizard.Close();
+                wizard.Open();
+                wizard.Next();
+                Assert.True(wizard.Get<CheckBox>("checkLinearX").Checked);
+                wizard.Next();
+                Assert.Equal("1000", wizard.Get<TextBox>("textCountsPerLength").Text);
+                Assert.Equal("0.3", wizard.Get<TextBox>("textTravelLength").Text);
+                Assert.Equal("0.01", wizard.Get<TextBox>("textHomeSensorToOrigin").Text);
+                Assert.True(wizard.Get<RadioButton>("radioMediumLinear").Checked);
+            }
+        }
+
+        [Fact]
+        public void RotaryTablePath_MeasuresDetectsAndOffsetsTheTurningTableAndFinishes()
+        {
+            Environment.SetEnvironmentVariable("SPK_ROTARY_CLOCKWISE", null);
+            using (var wizard = new WizardSession())
+            {
+                ProgramSession session = wizard.Program;
+                var settings = session.Form.stageTransformModel.ViewModelStageTransform.ViewModelRotaryTableSettings;
+                wizard.Next();
+                wizard.Get<RadioButton>("radioButtonSystemTypeIsRotaryTable").Checked = true;
+                wizard.Get<RadioButton>("radioButtonRotaryTableAxisY").Checked = true;
+                wizard.Next();
+                Assert.Equal(new[] { "Introduction", "General Configuration", "Rotary Table", "Encoder Counts", "Count Direction", "Index Offset", "Rotary Table Done", "Finish" }, wizard.PageButtons);
+                Assert.Equal("Stage Configuration Wizard - Rotary Table Configuration (Y Axis)", wizard.Title);
+
+                // Configuration: distances and the in-view box, in meters.
+                wizard.Get<TextBox>("textBoxRotaryTableConfigurationDistanceX").Text = "0.1";
+                wizard.Get<TextBox>("textBoxRotaryTableInViewXStart").Text = "-0.05";
+                wizard.Get<TextBox>("textBoxRotaryTableInViewXEnd").Text = "0.05";
+                wizard.Next();
+                Assert.Equal(-0.05f, session.Form.stageScannerCoordinationModel.inView.Start.x);
+
+                // Encoder counts per revolution: Configure, then Test against the turning table.
+                wizard.Get<TextBox>("textBoxEncoderCountsPerRevolutionEncoderCountsPerRevolution").Text = "3600";
+                wizard.Get<TextBox>("textBoxEncoderCountsPerRevolutionInputNumberOfStations").Text = "4";
+                wizard.Get<CheckBox>("checkBoxEncoderCountsPerRevolutionInputMultipleIndices").Checked = false;
+                Assert.True(wizard.Get<WizardPageExtended>("wizardPageRotaryTableEncoderCountsPerRevolution").SavePageIsValidated());
+                Assert.True(wizard.Get<Button>("buttonEncoderCountsPerRevolutionConfigure").Enabled);
+                wizard.Get<Button>("buttonEncoderCountsPerRevolutionConfigure").PerformClick();
+                Assert.Equal("899", Element(session.DataFile("StageParamsB.xml"), "Stage_params_type").Element("CountWrap").Value);
+                var tracker = session.Form.stageTransformModel.ViewModelStageTransform.EncoderCountDirectionTracker;
+                Assert.True(ProgramSession.PumpUntil(() => tracker.CountsPerRevolutionMinimum <= -860, 20000));
+                wizard.Get<Button>("buttonEncoderCountsPerRevolutionTest").PerformClick();
+                Assert.StartsWith("Test passed", wizard.Get<RichTextBox>("richTextBoxEncoderCountsPerRevolutionStatusWindowResultsText").Text);
+                Assert.InRange(settings.MeasuredCountsPerRevolution, 3440, 3600);
+                wizard.Next();
+
+                // Count direction: the table turns clockwise and counts down, so Counterclockwise
+                // is reversed through the file and the controller, and then counts up.
+                wizard.Get<RadioButton>("radioButtonEncoderCountDirectionPageCounterclockwise").Checked = true;
+                wizard.Get<Button>("ButtonEncoderCountDirectionPageDetect").PerformClick();
+                Assert.True(settings.InvertEncoderCountDirection);
+                Assert.Equal("Direction Reversed.", wizard.Get<Label>("labelEncoderCountDirectionSeeReverseEncoderCountDirectionButton").Text);
+                uint config = uint.Parse(Element(session.DataFile("StageParamsB.xml"), "Stage_params_type").Element("Config").Value);
+                Assert.NotEqual(0u, config & (uint)ScanPackLib.STAGE_CONFIG.DIRECTION);
+                Assert.True(ProgramSession.PumpUntil(() => tracker.GetCountDirection() == ViewModels.EncoderCountDirectionTracker.CountingDirection.Up, 10000));
+                wizard.Next();
+
+                // Index offset: guide laser, calculate from the current reading, apply.
+                wizard.Get<CheckBox>("checkBoxIndexOffsetGuideLaser").Checked = true;
+                var bridge = new ScanPackLib.Bridge_status_t();
+                ScanPackLib.spk_get_sync_domain_status(session.Form.ScannerHandle, ref bridge);
+                Assert.Equal(1u, bridge.EventStatus & 1u);
+                wizard.Get<CheckBox>("checkBoxIndexOffsetGuideLaser").Checked = false;
+                var indexOffset = session.Form.stageTransformModel.ViewModelStageTransform.DataContextIndexOffsetWizard;
+                wizard.Get<Button>("buttonIndexOffsetCalculateIndexOffset").PerformClick();
+                // Half a station (900 counts) from the part centre, folded into one station below
+                // zero for a counterclockwise table.
+                int expected = 450 - indexOffset.EncoderCountPartCenter;
+                while (expected > 0)
+                    expected -= 900;
+                Assert.Equal(expected, indexOffset.CalculatedIndexOffset);
+                wizard.Get<Button>("buttonIndexOffsetApplyCalculatedIndexOffset").PerformClick();
+                Assert.Equal(indexOffset.CalculatedIndexOffset, settings.IndexOffset);
+                wizard.Next();
+                wizard.Next();
+                wizard.Next();
+
+                Assert.True(wizard.Outer.IsDisposed || !wizard.Outer.Visible);
+                XElement stage = Element(session.DataFile("StageParamsB.xml"), "Stage_params_type");
+                Assert.Equal(indexOffset.CalculatedIndexOffset.ToString(), stage.Element("IndexOffset").Value);
+                XElement rotary = Element(session.DataFile("StageTransform.xml"), "Rotary_Xform_type");
+                Assert.Equal((float)(2 * Math.PI / 3600), float.Parse(rotary.Element("Yr").Value), 6);
+                Assert.Equal(0.1f, float.Parse(Element(session.DataFile("StageTransform.xml"), "Xform_3d_type").Element("Dx").Value), 6);
+                Assert.Equal("-0.05", Element(session.DataFile("CoordinationParams.xml"), "InView").Element("Start").Element("x").Value);
+            }
+        }
+    }
+}
