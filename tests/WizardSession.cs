@@ -24,6 +24,8 @@ namespace Tests
 
         public void Open()
         {
+            // The wizard starts in the units kept in Settings; every session starts in meters.
+            StageConfigurationUtility2.Properties.Settings.Default.SelectedUserUnits = (uint)ScanPackHelper.UserUnits.METERS;
             Wizard = new WizardForm(Program.Form);
             Outer = new WizardFormOuter(Program.Form, Wizard);
             Outer.Show();

@@ -120,6 +120,10 @@ namespace Tests
                 wizard.Get<Button>("buttonEncoderCountsPerRevolutionTest").PerformClick();
                 Assert.StartsWith("Test passed", wizard.Get<RichTextBox>("richTextBoxEncoderCountsPerRevolutionStatusWindowResultsText").Text);
                 Assert.InRange(settings.MeasuredCountsPerRevolution, 3440, 3600);
+                wizard.Get<TextBox>("textBoxEncoderCountsPerRevolutionEncoderCountsPerRevolution").Text = "3000";
+                wizard.Get<Button>("buttonEncoderCountsPerRevolutionTest").PerformClick();
+                Assert.StartsWith("Test failed", wizard.Get<RichTextBox>("richTextBoxEncoderCountsPerRevolutionStatusWindowResultsText").Text);
+                wizard.Get<TextBox>("textBoxEncoderCountsPerRevolutionEncoderCountsPerRevolution").Text = "3600";
                 wizard.Next();
 
                 // Count direction: the table turns clockwise and counts down, so Counterclockwise
@@ -131,6 +135,9 @@ namespace Tests
                 uint config = uint.Parse(Element(session.DataFile("StageParamsB.xml"), "Stage_params_type").Element("Config").Value);
                 Assert.NotEqual(0u, config & (uint)ScanPackLib.STAGE_CONFIG.DIRECTION);
                 Assert.True(ProgramSession.PumpUntil(() => tracker.GetCountDirection() == ViewModels.EncoderCountDirectionTracker.CountingDirection.Up, 10000));
+                wizard.Get<Button>("ButtonEncoderCountDirectionPageDetect").PerformClick();
+                Assert.True(settings.InvertEncoderCountDirection);
+                Assert.Equal("Encoder count direction detected.", wizard.Get<Label>("labelEncoderCountDirectionDetected").Text);
                 wizard.Next();
 
                 // Index offset: guide laser, calculate from the current reading, apply.
@@ -160,6 +167,159 @@ namespace Tests
                 Assert.Equal((float)(2 * Math.PI / 3600), float.Parse(rotary.Element("Yr").Value), 6);
                 Assert.Equal(0.1f, float.Parse(Element(session.DataFile("StageTransform.xml"), "Xform_3d_type").Element("Dx").Value), 6);
                 Assert.Equal("-0.05", Element(session.DataFile("CoordinationParams.xml"), "InView").Element("Start").Element("x").Value);
+            }
+        }
+
+        [Fact]
+        public void Validation_RefusesAChoiceWithNoAxisAndAnInvalidStageField_AndPageButtonsNavigate()
+        {
+            using (var wizard = new WizardSession())
+            {
+                wizard.Next();
+                wizard.Get<RadioButton>("radioButtonSystemTypeIsStages").Checked = true;
+                string message = ProgramSession.AnswerMessageBox("OK", () => wizard.Next());
+                Assert.Equal("Select at least one stage.", message);
+                Assert.Equal("Stage Configuration Wizard - General Configuration", wizard.Title);
+
+                wizard.Get<CheckBox>("checkLinearX").Checked = true;
+                wizard.Next();
+                Assert.Contains(wizard.Get<Label>("labelHomeSensorState").Text, new[] { "ON", "OFF" });
+                wizard.Get<TextBox>("textCountsPerLength").Text = "0";
+                message = ProgramSession.AnswerMessageBox("OK", () => wizard.Next());
+                Assert.Equal("Counts/m must be greater than or equal to 20", message);
+                Assert.Equal("Stage Configuration Wizard - Linear X Axis (Stage A)", wizard.Title);
+
+                FillLinearStage(wizard);
+                ProgramSession.Find<FlowLayoutPanel>(wizard.Outer, "flowLayoutPanelPages").Controls.Cast<Button>().Single(b => b.Text == "General Configuration").PerformClick();
+                ProgramSession.Pump(200);
+                Assert.Equal("Stage Configuration Wizard - General Configuration", wizard.Title);
+                wizard.Back();
+                Assert.Equal("Stage Configuration Wizard - Introduction", wizard.Title);
+                Assert.False(ProgramSession.Find<Button>(wizard.Outer, "buttonBack").Enabled);
+            }
+        }
+
+        [Fact]
+        public void RotaryStagePath_WritesTheRotaryStageAndItsRotaryData()
+        {
+            using (var wizard = new WizardSession())
+            {
+                ProgramSession session = wizard.Program;
+                wizard.Next();
+                ChooseStages(wizard, "checkRotaryY");
+                wizard.Next();
+                Assert.Equal(new[] { "Introduction", "General Configuration", "Rotary Y", "Rotary Y Done", "Finish" }, wizard.PageButtons);
+                wizard.Get<TextBox>("textRadius").Text = "0.05";
+                wizard.Get<TextBox>("textWidth").Text = "0.01";
+                wizard.Get<TextBox>("textAxisHeight").Text = "0.02";
+                wizard.Get<TextBox>("textCountsPerRev").Text = "4000";
+                wizard.Get<TextBox>("textPulseWidthRotary").Text = "2";
+                wizard.Get<RadioButton>("radioRotaryDefaultIsEnabled").Checked = true;
+                wizard.Get<RadioButton>("radioSlowRotary").Checked = true;
+                wizard.Next();
+                wizard.Next();
+                wizard.Next();
+
+                XElement stage = Element(session.DataFile("StageParamsR.xml"), "Stage_params_type");
+                Assert.Equal("4000", stage.Element("CountMax").Value);
+                Assert.Equal(0.316f * 4000, float.Parse(stage.Element("VelocityMax").Value), 2);
+                Assert.Equal("2", stage.Element("PulseWidthUsec").Value);
+                XElement rotary = Element(session.DataFile("StageTransform.xml"), "Rotary_Config_type");
+                Assert.Equal("1", rotary.Element("Enable").Value);
+                Assert.Equal("4000", rotary.Element("CountsPerRev").Value);
+                Assert.Equal(0.05f, float.Parse(rotary.Element("Radius").Value), 6);
+                Assert.Equal("1", Element(session.DataFile("CoordinationParams.xml"), "Coordination_params_type").Element("Mode").Value);
+            }
+        }
+
+        [Fact]
+        public void ConveyorPath_ShowsTheDirectionRelationshipAndSavesTheLiveChoice()
+        {
+            Environment.SetEnvironmentVariable("SPK_CONVEYOR_COUNTS_PER_SECOND", null);
+            using (var wizard = new WizardSession())
+            {
+                ProgramSession session = wizard.Program;
+                wizard.Next();
+                wizard.Get<RadioButton>("radioButtonSystemTypeIsConveyor").Checked = true;
+                wizard.Get<CheckBox>("checkLinearX").Checked = true;
+                wizard.Next();
+                Assert.Equal(new[] { "Introduction", "General Configuration", "Conveyor X", "X Done", "Finish" }, wizard.PageButtons);
+                Assert.True(wizard.Get<RadioButton>("radioButtonConveyorUsesEncoder").Checked);
+                Assert.True(wizard.Get<RadioButton>("radioButtonConveyorForward").Checked);
+
+                // The running conveyor counts up, which a forward conveyor should not.
+                TextBox status = wizard.Get<TextBox>("textBoxDirectionRelationshipStatus");
+                Assert.True(ProgramSession.PumpUntil(() => status.Text.StartsWith("Bad")));
+                wizard.Get<RadioButton>("radioButtonRelationshipInverted").Checked = true;
+                var live = new ScanPackLib.Stage_params_type();
+                ScanPackLib.spk_get_stage_parameters(session.Form.ScannerHandle, 0, ref live);
+                Assert.NotEqual(0u, live.Config & (uint)ScanPackLib.STAGE_CONFIG.STAGE_CONFIG_MOVE_RELATIONSHIP);
+                Assert.True(ProgramSession.PumpUntil(() => status.Text.StartsWith("Good")));
+
+                wizard.Get<TextBox>("textBoxConveyorCountsPerLength").Text = "10000";
+                wizard.Get<TextBox>("textBoxTargetToScanHead").Text = "0.2";
+                wizard.Next();
+                Assert.Equal(10000f, session.Form.stageConfigModelA.countsPerUserLinearUnit);
+                wizard.Next();
+                wizard.Next();
+
+                uint config = uint.Parse(Element(session.DataFile("StageParamsA.xml"), "Stage_params_type").Element("Config").Value);
+                Assert.NotEqual(0u, config & (uint)ScanPackLib.STAGE_CONFIG.STAGE_CONFIG_MOVE_RELATIONSHIP);
+                Assert.NotEqual(0u, config & (uint)ScanPackLib.STAGE_CONFIG.STAGE_CONFIG_SERVO);
+                Assert.Equal("1", Element(session.DataFile("CoordinationParams.xml"), "Coordination_params_type").Element("Mode").Value);
+            }
+        }
+
+        [Fact]
+        public void Cancel_RestoresTheBackupAndReloadsTheModels()
+        {
+            using (var wizard = new WizardSession())
+            {
+                ProgramSession session = wizard.Program;
+                var settings = session.Form.stageTransformModel.ViewModelStageTransform.ViewModelRotaryTableSettings;
+                wizard.Next();
+                wizard.Get<RadioButton>("radioButtonSystemTypeIsRotaryTable").Checked = true;
+                wizard.Get<RadioButton>("radioButtonRotaryTableAxisZ").Checked = true;
+                wizard.Next();
+                wizard.Next();
+                wizard.Get<TextBox>("textBoxEncoderCountsPerRevolutionEncoderCountsPerRevolution").Text = "2000";
+                wizard.Get<TextBox>("textBoxEncoderCountsPerRevolutionInputNumberOfStations").Text = "2";
+                wizard.Get<CheckBox>("checkBoxEncoderCountsPerRevolutionInputMultipleIndices").Checked = false;
+                wizard.Get<WizardPageExtended>("wizardPageRotaryTableEncoderCountsPerRevolution").SavePageIsValidated();
+                wizard.Get<Button>("buttonEncoderCountsPerRevolutionConfigure").PerformClick();
+                Assert.Equal("999", Element(session.DataFile("StageParamsC.xml"), "Stage_params_type").Element("CountWrap").Value);
+
+                wizard.Cancel();
+
+                Assert.Equal("0", Element(session.DataFile("StageParamsC.xml"), "Stage_params_type").Element("CountWrap").Value);
+                Assert.Equal("0", Element(session.DataFile("StageTransform.xml"), "Rotary_Xform_type").Element("Zr").Value);
+                Assert.Equal(0u, session.Form.stageConfigModelC.StageParams.CountWrap);
+                Assert.False(session.Form.stageTransformModel.ViewModelStageTransform.IsEnabled);
+                Assert.Contains("Restored configuration files from", session.Log);
+                var live = new ScanPackLib.Stage_params_type();
+                ScanPackLib.spk_get_stage_parameters(session.Form.ScannerHandle, 2, ref live);
+                Assert.Equal(0u, live.CountWrap);
+            }
+        }
+
+        [Fact]
+        public void ChangingUnits_ConvertsTheShownValuesAndKeepsTheChoice()
+        {
+            using (var wizard = new WizardSession())
+            {
+                wizard.Next();
+                ChooseStages(wizard, "checkLinearX");
+                wizard.Next();
+                FillLinearStage(wizard);
+                ComboBox units = wizard.Get<ComboBox>("comboBoxUnitsLinearStage");
+                units.SelectedItem = units.Items.Cast<ViewModels.UnitDescriptor>().Single(u => u.UserUnits == UserUnits.MILLIMETERS);
+                ProgramSession.Pump(200);
+
+                Assert.Equal("Counts/mm", wizard.Get<Label>("labelCountsPerLength").Text);
+                Assert.Equal("1", wizard.Get<TextBox>("textCountsPerLength").Text);
+                Assert.Equal("300", wizard.Get<TextBox>("textTravelLength").Text);
+                Assert.Equal(10f, float.Parse(wizard.Get<TextBox>("textHomeSensorToOrigin").Text), 4);
+                Assert.Equal((uint)UserUnits.MILLIMETERS, StageConfigurationUtility2.Properties.Settings.Default.SelectedUserUnits);
             }
         }
     }

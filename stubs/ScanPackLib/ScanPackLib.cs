@@ -10,6 +10,7 @@
 //   SPK_ROTARY_RPM            speed of the rotary table turned by the operator (default 7 rev/min)
 //   SPK_ROTARY_COUNTS_PER_REV true encoder counts per revolution of that table (default 3600)
 //   SPK_ROTARY_CLOCKWISE      1 = the operator turns the table clockwise (default), 0 = counterclockwise
+//   SPK_CONVEYOR_COUNTS_PER_SECOND  counts of a running conveyor's encoder (default 2000; 0 = stopped)
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -345,6 +346,17 @@ namespace ScanPackHelper
                     break;
                 case STAGE_CMD.JOG:
                     axis.Position += axis.Velocity * dt;
+                    break;
+                case STAGE_CMD.OFF:
+                    // An axis reading the conveyor's encoder counts while the conveyor runs; the
+                    // move relationship inverts the count.
+                    if ((axis.Params.Config & (uint)STAGE_CONFIG.STAGE_CONFIG_ENCSRCA) != 0)
+                    {
+                        double rate = SettingNumber("SPK_CONVEYOR_COUNTS_PER_SECOND", 2000);
+                        if ((axis.Params.Config & (uint)STAGE_CONFIG.STAGE_CONFIG_MOVE_RELATIONSHIP) != 0)
+                            rate = -rate;
+                        axis.Position += rate * dt;
+                    }
                     break;
             }
             if (c.RotaryAxis >= 0 && c.Axes[c.RotaryAxis] == axis)
