@@ -116,7 +116,10 @@ namespace Tests
                 wizard.Get<Button>("buttonEncoderCountsPerRevolutionConfigure").PerformClick();
                 Assert.Equal("899", Element(session.DataFile("StageParamsB.xml"), "Stage_params_type").Element("CountWrap").Value);
                 var tracker = session.Form.stageTransformModel.ViewModelStageTransform.EncoderCountDirectionTracker;
-                Assert.True(ProgramSession.PumpUntil(() => tracker.CountsPerRevolutionMinimum <= -860, 20000));
+                // The operator turns the table until the readings show its direction and a full
+                // station.
+                Assert.True(ProgramSession.PumpUntil(() => tracker.CountsPerRevolutionMinimum <= -860
+                    && tracker.GetCountDirection() == ViewModels.EncoderCountDirectionTracker.CountingDirection.Down, 20000));
                 wizard.Get<Button>("buttonEncoderCountsPerRevolutionTest").PerformClick();
                 Assert.StartsWith("Test passed", wizard.Get<RichTextBox>("richTextBoxEncoderCountsPerRevolutionStatusWindowResultsText").Text);
                 Assert.InRange(settings.MeasuredCountsPerRevolution, 3440, 3600);
