@@ -201,7 +201,6 @@ namespace StageConfigurationUtility2
             this.groupBoxThiccEncoderCountsPerRevolutionStatusWindow.TabIndex = 5;
             this.groupBoxThiccEncoderCountsPerRevolutionStatusWindow.TabStop = false;
             this.groupBoxThiccEncoderCountsPerRevolutionStatusWindow.Text = "Status Window";
-            this.groupBoxThiccEncoderCountsPerRevolutionStatusWindow.Visible = false;
             // 
             // textBoxEncoderCountsPerRevolutionCurrentCountReadingAdjusted
             // 

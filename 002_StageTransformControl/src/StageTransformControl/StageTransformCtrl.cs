@@ -59,10 +59,10 @@ namespace StageTransformControl
 
             this.grBoxRotaryTable = new GroupBox { Text = "Rotary table", Dock = DockStyle.Top, Height = 110 };
             var axisLabel = new Label { Text = "Rotary table axis:", Location = new Point(10, 22), AutoSize = true };
-            this.rdAxisNone = new RadioButton { Text = "None", Location = new Point(130, 20), AutoSize = true, Checked = true };
-            this.rdAxisX = new RadioButton { Text = "X", Location = new Point(200, 20), AutoSize = true };
-            this.rdAxisY = new RadioButton { Text = "Y", Location = new Point(250, 20), AutoSize = true };
-            this.rdAxisZ = new RadioButton { Text = "Z", Location = new Point(300, 20), AutoSize = true };
+            this.rdAxisNone = new RadioButton { Text = "None", Location = new Point(130, 20), Width = 65, Checked = true };
+            this.rdAxisX = new RadioButton { Text = "X", Location = new Point(200, 20), Width = 45 };
+            this.rdAxisY = new RadioButton { Text = "Y", Location = new Point(250, 20), Width = 45 };
+            this.rdAxisZ = new RadioButton { Text = "Z", Location = new Point(300, 20), Width = 45 };
             var countsLabel = new Label { Text = "Encoder counts per revolution:", Location = new Point(10, 52), AutoSize = true };
             this.txtEncoderCountsPerRevolution = new TextBox { Name = "txtEncoderCountsPerRevolution", Location = new Point(200, 49), Width = 100 };
             var stationsLabel = new Label { Text = "Number of stations:", Location = new Point(320, 52), AutoSize = true };
