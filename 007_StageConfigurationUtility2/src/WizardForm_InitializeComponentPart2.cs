@@ -56,7 +56,7 @@ namespace StageConfigurationUtility2
             this.groupBoxThiccIndexOffetResults.IsVoluble = false;
             this.groupBoxThiccIndexOffetResults.Location = new System.Drawing.Point(330, 220);
             this.groupBoxThiccIndexOffetResults.Name = "groupBoxThiccIndexOffetResults";
-            this.groupBoxThiccIndexOffetResults.Size = new System.Drawing.Size(420, 230);
+            this.groupBoxThiccIndexOffetResults.Size = new System.Drawing.Size(420, 270);
             this.groupBoxThiccIndexOffetResults.TabIndex = 3;
             this.groupBoxThiccIndexOffetResults.TabStop = false;
             this.groupBoxThiccIndexOffetResults.Text = "Results";
