@@ -326,6 +326,20 @@ namespace ScanPackHelper
             return Call(sdh, c => axis < AXES ? action(c, c.Axes[axis]) : SPK_RC.SPK_E_INVALID_AXIS);
         }
 
+        /// <summary>Reads one value of the controller into the caller's variable.</summary>
+        private static int Get<T>(uint sdh, ref T value, Func<Controller, T> read)
+        {
+            T result = value;
+            int rc = Call(sdh, c => { result = read(c); return SPK_RC.SUCCESS; });
+            value = result;
+            return rc;
+        }
+
+        private static int Set(uint sdh, Action<Controller> write)
+        {
+            return Call(sdh, c => { write(c); return SPK_RC.SUCCESS; });
+        }
+
         /// <summary>Moves an axis along from its last update to now.</summary>
         private static void Advance(Controller c, Axis axis)
         {
@@ -615,44 +629,35 @@ namespace ScanPackHelper
 
         public static int GetStage2WorldXform(uint sdh, ref Xform_3d_type xform)
         {
-            Xform_3d_type result = xform;
-            int rc = Call(sdh, c => { result = c.Stage2World; return SPK_RC.SUCCESS; });
-            xform = result;
-            return rc;
+            return Get(sdh, ref xform, c => c.Stage2World);
         }
 
         public static int SetStage2WorldXform(uint sdh, ref Xform_3d_type xform)
         {
             Xform_3d_type value = xform;
-            return Call(sdh, c => { c.Stage2World = value; return SPK_RC.SUCCESS; });
+            return Set(sdh, c => c.Stage2World = value);
         }
 
         public static int GetRotaryConfig(uint sdh, ref Rotary_Config_type config)
         {
-            Rotary_Config_type result = config;
-            int rc = Call(sdh, c => { result = c.RotaryConfig; return SPK_RC.SUCCESS; });
-            config = result;
-            return rc;
+            return Get(sdh, ref config, c => c.RotaryConfig);
         }
 
         public static int SetRotaryConfig(uint sdh, ref Rotary_Config_type config)
         {
             Rotary_Config_type value = config;
-            return Call(sdh, c => { c.RotaryConfig = value; return SPK_RC.SUCCESS; });
+            return Set(sdh, c => c.RotaryConfig = value);
         }
 
         public static int spk_get_in_view(uint sdh, ref Linesegment_type field)
         {
-            Linesegment_type result = field;
-            int rc = Call(sdh, c => { result = c.InView; return SPK_RC.SUCCESS; });
-            field = result;
-            return rc;
+            return Get(sdh, ref field, c => c.InView);
         }
 
         public static int spk_set_in_view(uint sdh, ref Linesegment_type field)
         {
             Linesegment_type value = field;
-            return Call(sdh, c => { c.InView = value; return SPK_RC.SUCCESS; });
+            return Set(sdh, c => c.InView = value);
         }
 
         #endregion
