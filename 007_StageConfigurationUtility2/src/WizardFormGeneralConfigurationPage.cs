@@ -142,9 +142,8 @@ namespace StageConfigurationUtility2
             PageMap.SetIsPageListFullyConstructed(true);
 
             // The list now stands on the page after this one, which is shown next.
-            PageList.SetCurrentPageIndex(2, out bool isFirstPage, out bool isLastPage);
+            SetCurrentPageIndex(2);
             avoidReentrancyObject = PageList.GetThirdPage().WizardPage;
-            weJustRebuiltTheListAndDontWantToCommit = true;
         }
 
         private void AddStagePages(bool isSelected, WizardPageId stagePageId, WizardPageId finishPageId, StageType stageType)

@@ -10,22 +10,10 @@ namespace AeroWizard
 {
     public class WizardPageInitEventArgs : EventArgs
     {
-        public WizardPage PreviousPage { get; private set; }
-
-        public WizardPageInitEventArgs(WizardPage previousPage)
-        {
-            PreviousPage = previousPage;
-        }
     }
 
     public class WizardPageConfirmEventArgs : CancelEventArgs
     {
-        public WizardPage Page { get; private set; }
-
-        public WizardPageConfirmEventArgs(WizardPage page)
-        {
-            Page = page;
-        }
     }
 
     /// <summary>
@@ -44,14 +32,14 @@ namespace AeroWizard
             Visible = false;
         }
 
-        internal void RaiseInitialize(WizardPage previousPage)
+        internal void RaiseInitialize()
         {
-            Initialize?.Invoke(this, new WizardPageInitEventArgs(previousPage));
+            Initialize?.Invoke(this, new WizardPageInitEventArgs());
         }
 
         internal bool RaiseCommit()
         {
-            var e = new WizardPageConfirmEventArgs(this);
+            var e = new WizardPageConfirmEventArgs();
             Commit?.Invoke(this, e);
             return !e.Cancel;
         }
@@ -96,13 +84,12 @@ namespace AeroWizard
 
         private void Show(WizardPage page)
         {
-            WizardPage previous = SelectedPage;
             SelectedPage = page;
             if (!Controls.Contains(page))
                 Controls.Add(page);
             foreach (Control control in Controls)
                 control.Visible = control == page;
-            page.RaiseInitialize(previous);
+            page.RaiseInitialize();
             SelectedPageChanged?.Invoke(this, EventArgs.Empty);
         }
 

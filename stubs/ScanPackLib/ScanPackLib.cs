@@ -538,7 +538,7 @@ namespace ScanPackHelper
                 for (int i = 0; i < AXES; i++)
                 {
                     XElement p = LoadElement(Path.Combine(folder, files[i]), "Stage_params_type");
-                    c.Axes[i].Params = p == null ? new Stage_params_type() : ReadParams(p);
+                    c.Axes[i].Params = p == null ? new Stage_params_type() : Read<Stage_params_type>(p);
                 }
                 XElement xform = LoadElement(Path.Combine(folder, "StageTransform.xml"), "Xform_3d_type");
                 if (xform != null)
@@ -554,7 +554,7 @@ namespace ScanPackHelper
                 {
                     XElement r = LoadElement(Path.Combine(folder, "StageParamsR.xml"), "Stage_params_type");
                     if (r != null)
-                        c.Axes[1].Params = ReadParams(r);
+                        c.Axes[1].Params = Read<Stage_params_type>(r);
                 }
                 c.RotaryAxis = c.RotaryXform.Xr != 0 ? 0 : c.RotaryXform.Yr != 0 ? 1 : c.RotaryXform.Zr != 0 ? 2 : -1;
                 c.RotaryStart = Now;
@@ -574,11 +574,6 @@ namespace ScanPackHelper
             {
                 return null;
             }
-        }
-
-        private static Stage_params_type ReadParams(XElement element)
-        {
-            return Read<Stage_params_type>(element);
         }
 
         /// <summary>Fills the public fields of a struct from the child elements of the same name.</summary>
@@ -610,10 +605,7 @@ namespace ScanPackHelper
 
         public static int spk_get_stage_parameters(uint sdh, uint axis, ref Stage_params_type parameters)
         {
-            Stage_params_type result = parameters;
-            int rc = ForAxis(sdh, axis, (c, a) => { result = a.Params; return SPK_RC.SUCCESS; });
-            parameters = result;
-            return rc;
+            return axis < AXES ? Get(sdh, ref parameters, c => c.Axes[axis].Params) : (int)SPK_RC.SPK_E_INVALID_AXIS;
         }
 
         public static int spk_set_stage_parameters(uint sdh, uint axis, ref Stage_params_type parameters)
@@ -784,16 +776,7 @@ namespace ScanPackHelper
         /// <summary>Raw encoder counts of axes A, B and C in x, y and z.</summary>
         public static int spk_get_encoder_count(uint sdh, ref Point_3d_type counts)
         {
-            Point_3d_type result = counts;
-            int rc = Call(sdh, c =>
-            {
-                result.x = (float)c.Axes[0].Position;
-                result.y = (float)c.Axes[1].Position;
-                result.z = (float)c.Axes[2].Position;
-                return SPK_RC.SUCCESS;
-            });
-            counts = result;
-            return rc;
+            return Get(sdh, ref counts, c => new Point_3d_type { x = (float)c.Axes[0].Position, y = (float)c.Axes[1].Position, z = (float)c.Axes[2].Position });
         }
 
         /// <summary>The world position in metres, through the live stage-to-world transform.</summary>
