@@ -325,5 +325,38 @@ namespace Tests
                 Assert.Equal((uint)UserUnits.MILLIMETERS, StageConfigurationUtility2.Properties.Settings.Default.SelectedUserUnits);
             }
         }
+
+        [Fact]
+        public void RefusedField_PaintsItsBorderAndTakesTheCorrection()
+        {
+            Exception thrown = null;
+            System.Threading.ThreadExceptionEventHandler handler = (sender, e) => thrown = e.Exception;
+            Application.ThreadException += handler;
+            try
+            {
+                using (var wizard = new WizardSession())
+                {
+                    wizard.Next();
+                    ChooseStages(wizard, "checkLinearX");
+                    wizard.Next();
+                    FillLinearStage(wizard);
+                    var counts = wizard.Get<TextBoxWithColoredBorder>("textCountsPerLength");
+                    counts.Focus();
+                    counts.Text = "5";
+                    wizard.Get<TextBox>("textTravelLength").Focus();
+                    Assert.True(counts.ModifyBorder);
+                    ProgramSession.Pump(300);
+                    Assert.Null(thrown);
+
+                    counts.Text = "1000";
+                    wizard.Next();
+                    Assert.Equal("Axis has been configured", wizard.Get<Label>("labelStageCompleteStatus").Text);
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
+            }
+        }
     }
 }

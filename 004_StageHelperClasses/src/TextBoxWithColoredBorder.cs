@@ -11,6 +11,7 @@ namespace StageHelperClasses
         private bool modifyBorder;
         private const Int32 WM_NCPAINT = 0x0085;
         private const Int32 WM_PAINT = 0xF;
+        private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
 
         public TextBoxWithColoredBorder()
             : base()
@@ -39,11 +40,14 @@ namespace StageHelperClasses
             base.WndProc(ref m);
             if (m.Msg == WM_NCPAINT || m.Msg == WM_PAINT)
                 if (modifyBorder)
-                    using (Graphics g = Graphics.FromHdc(GetWindowDC(this.Handle)))
+                    // Mono has no user32, so there the control's own Graphics draws the rectangle.
+                    using (Graphics g = IsMono ? CreateGraphics() : Graphics.FromHdc(GetWindowDC(this.Handle)))
                     {
                         // The DC from GetWindowDC covers the whole window, so the rectangle sits
-                        // on the outer edge, 0 to Width-1 and 0 to Height-1.
-                        g.DrawRectangle(borderPen, 0, 0, Width - 1, Height - 1);
+                        // on the outer edge, 0 to Width-1 and 0 to Height-1. Mono's Graphics
+                        // covers the client area only.
+                        Size size = IsMono ? ClientSize : Size;
+                        g.DrawRectangle(borderPen, 0, 0, size.Width - 1, size.Height - 1);
                     }
         }
         /// <summary>
