@@ -358,5 +358,32 @@ namespace Tests
                 Application.ThreadException -= handler;
             }
         }
+
+        [Fact]
+        public void Cancel_OnARefusedField_ClosesAtOnceAndRestoresTheBackupOnce()
+        {
+            using (var wizard = new WizardSession())
+            {
+                ProgramSession session = wizard.Program;
+                string backup = Directory.GetDirectories(session.DataFolder, "Backup via StageConfig *").Single();
+                wizard.Next();
+                ChooseStages(wizard, "checkLinearY");
+                wizard.Next();
+                TextBox counts = wizard.Get<TextBox>("textCountsPerLength");
+                counts.Focus();
+                counts.Text = "5";
+                int restores = session.Log.Split('\n').Count(line => line.Contains("Restored configuration files from"));
+
+                // A click moves the focus to Cancel before it clicks, and the refused field lets it go.
+                Button cancel = ProgramSession.Find<Button>(wizard.Outer, "buttonCancel");
+                Assert.True(cancel.Focus());
+                wizard.Cancel();
+
+                Assert.False(wizard.Outer.Visible);
+                Assert.Equal(restores + 1, session.Log.Split('\n').Count(line => line.Contains("Restored configuration files from")));
+                foreach (string file in Directory.GetFiles(backup))
+                    Assert.Equal(File.ReadAllText(file), File.ReadAllText(session.DataFile(Path.GetFileName(file))));
+            }
+        }
     }
 }

@@ -55,8 +55,10 @@ namespace StageConfigurationUtility2
             this.flowLayoutPanelPages = new FlowLayoutPanel { Name = "flowLayoutPanelPages", Dock = DockStyle.Left, Width = 190, FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoScroll = true, Padding = new Padding(4) };
             this.buttonBack = new Button { Name = "buttonBack", Text = "< Back", Size = new Size(110, 32), Enabled = false };
             this.buttonNext = new Button { Name = "buttonNext", Text = "Next >", Size = new Size(110, 32) };
-            this.buttonCancel = new Button { Name = "buttonCancel", Text = "Cancel", Size = new Size(110, 32) };
-            this.panelButtons = new FlowLayoutPanel { Name = "panelButtons", Dock = DockStyle.Bottom, Height = 48, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(8) };
+            this.buttonCancel = new Button { Name = "buttonCancel", Text = "Cancel", Size = new Size(110, 32), CausesValidation = false };
+            // Cancel never validates; Mono validates on a focus change unless the panel holding
+            // the button doesn't cause validation either. Back and Next still do.
+            this.panelButtons = new FlowLayoutPanel { Name = "panelButtons", Dock = DockStyle.Bottom, Height = 48, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(8), CausesValidation = false };
             this.buttonBack.Click += (sender, e) => wizardForm.PreviousPage();
             this.buttonNext.Click += ButtonNext_Click;
             this.buttonCancel.Click += (sender, e) => Close();
@@ -90,6 +92,9 @@ namespace StageConfigurationUtility2
 
         private void WizardFormOuter_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // A modal window closes without validating on Windows; Mono validates the fields
+            // first and would cancel the close on a refusal, after the restore below.
+            e.Cancel = false;
             wizardForm.EventSetWindowTitle -= WizardForm_EventSetWindowTitle;
             wizardForm.PageMap.PageMapEvents -= PageMap_PageMapEvents;
             wizardForm.WizardForm_FormClosing(sender, e);
