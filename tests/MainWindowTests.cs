@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -207,6 +208,36 @@ namespace Tests
                 Assert.True(advanced.Visible);
                 ProgramSession.AnswerMessageBox("OK", () => exit.PerformClick());
                 Assert.False(advanced.Visible);
+            }
+        }
+
+        [Fact]
+        public void AdvancedSettings_SaveTurnsTheSavedTransformAndCoordinationEditsBlack()
+        {
+            using (var session = new ProgramSession())
+            {
+                Menu(session, "toolStripMenuItemAdvancedSettings").PerformClick();
+                ProgramSession.Pump(300);
+                var advanced = ProgramSession.Field<AdvancedForm>(session.Form, "advanced_form");
+                TextBox dx = ProgramSession.Find<TextBox>(session.Form._stageTransformCtrl, "txtDx");
+                TextBox startX = ProgramSession.Find<TextBox>(session.Form._stageScannerCoordinationCtrl, "txtInViewStartX");
+                TextBox endX = ProgramSession.Find<TextBox>(session.Form._stageScannerCoordinationCtrl, "txtInViewEndX");
+                CheckBox flag = session.Form._stageScannerCoordinationCtrl.Controls.OfType<GroupBox>().SelectMany(g => g.Controls.OfType<CheckBox>())
+                    .Single(c => (string)c.Tag == "USE_X_STAGE_POSITION_ONLY_WITH_SCAN_SIGNAL");
+                dx.Text = "0.01";
+                startX.Text = "0.2";
+                endX.Text = "0.5";
+                flag.Checked = true;
+                Assert.Equal(Color.Red, dx.ForeColor);
+                Assert.Equal(Color.Red, flag.ForeColor);
+
+                ProgramSession.Find<Button>(advanced, "buttonSaveChanges").PerformClick();
+                ProgramSession.Pump(200);
+                Assert.Equal("0.2", XElement.Load(session.DataFile("CoordinationParams.xml")).Element("InView").Element("Start").Element("x").Value);
+                Assert.All(new Control[] { dx, startX, endX, flag }, c => Assert.Equal(Color.Black, c.ForeColor));
+
+                dx.Text = "0.02";
+                Assert.Equal(Color.Red, dx.ForeColor);
             }
         }
 

@@ -385,5 +385,24 @@ namespace Tests
                     Assert.Equal(File.ReadAllText(file), File.ReadAllText(session.DataFile(Path.GetFileName(file))));
             }
         }
+
+        [Fact]
+        public void RotaryTablePage_DistanceUnitsLabelsFollowTheUnits()
+        {
+            using (var wizard = new WizardSession())
+            {
+                wizard.Next();
+                wizard.Get<RadioButton>("radioButtonSystemTypeIsRotaryTable").Checked = true;
+                wizard.Get<RadioButton>("radioButtonRotaryTableAxisY").Checked = true;
+                wizard.Next();
+                Assert.Equal("m", wizard.Get<Label>("labelRotaryTableConfigurationXUnits").Text);
+
+                ComboBox units = wizard.Get<ComboBox>("comboBoxRotaryTableConfigurationUnits");
+                units.SelectedItem = units.Items.Cast<ViewModels.UnitDescriptor>().Single(u => u.UserUnits == UserUnits.MILLIMETERS);
+                ProgramSession.Pump(200);
+                Assert.Equal("mm", wizard.Get<Label>("labelRotaryTableConfigurationXUnits").Text);
+                Assert.Equal("mm", wizard.Get<Label>("labelRotaryTableConfigurationYUnits").Text);
+            }
+        }
     }
 }

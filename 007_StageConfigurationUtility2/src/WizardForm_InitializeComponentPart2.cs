@@ -339,11 +339,6 @@ namespace StageConfigurationUtility2
             this.toolTip1.SetToolTip(this.buttonEncoderCountsPerRevolutionConfigure, "Press this button to save the encoder counts and the number of stations to the controller.");
             this.buttonEncoderCountsPerRevolutionConfigure.UseVisualStyleBackColor = true;
             this.buttonEncoderCountsPerRevolutionConfigure.Click += new System.EventHandler(this.buttonEncoderCountsPerRevolutionConfigure_Click);
-            // 
-            // labelRotaryTableConfigurationXUnits, labelRotaryTableConfigurationYUnits
-            // 
-            this.labelRotaryTableConfigurationXUnits.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "LabelXDistanceUnits", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.labelRotaryTableConfigurationYUnits.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "LabelYDistanceUnits", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
         }
 
         private void SetResultRow(Label label, string labelName, string labelText, TextBox textBox, string textBoxName, BindingSource source, string property, string toolTip)

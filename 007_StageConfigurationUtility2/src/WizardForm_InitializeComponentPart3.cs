@@ -439,6 +439,7 @@ namespace StageConfigurationUtility2
             // 
             this.labelRotaryTableConfigurationYUnits.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.labelRotaryTableConfigurationYUnits.AutoSize = true;
+            this.labelRotaryTableConfigurationYUnits.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "LabelYDistanceUnits", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.labelRotaryTableConfigurationYUnits.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelRotaryTableConfigurationYUnits.Location = new System.Drawing.Point(339, 34);
             this.labelRotaryTableConfigurationYUnits.Name = "labelRotaryTableConfigurationYUnits";
@@ -461,6 +462,7 @@ namespace StageConfigurationUtility2
             // 
             this.labelRotaryTableConfigurationXUnits.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.labelRotaryTableConfigurationXUnits.AutoSize = true;
+            this.labelRotaryTableConfigurationXUnits.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "LabelXDistanceUnits", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.labelRotaryTableConfigurationXUnits.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelRotaryTableConfigurationXUnits.Location = new System.Drawing.Point(339, 5);
             this.labelRotaryTableConfigurationXUnits.Name = "labelRotaryTableConfigurationXUnits";

@@ -137,6 +137,11 @@ namespace StageScannerCoordinationControl
             this.configAutoLoaded = true;
             try
             {
+                // A box shown again with the value it holds raises no change event, so every
+                // control of the groups is set back to black first.
+                foreach (Control group in this.Controls)
+                    foreach (Control control in group.Controls)
+                        control.ForeColor = Color.Black;
                 this.txtMode.Text = this.coordinationModel.CoordinationParams.Mode.ToString();
                 uint flags = this.coordinationModel.CoordinationParams.Flags;
                 foreach (CheckBox checkBox in this.grBoxFlags.Controls.OfType<CheckBox>())

@@ -141,6 +141,11 @@ namespace StageTransformControl
             this.configAutoLoaded = true;
             try
             {
+                // A box shown again with the value it holds raises no change event, so every
+                // control of the groups is set back to black first.
+                foreach (Control group in this.Controls)
+                    foreach (Control control in group.Controls)
+                        control.ForeColor = Color.Black;
                 ShowElement(this.grBoxStage2World, this.stageTransformModel.xelStage2World);
                 ShowElement(this.grBoxRotaryData, this.stageTransformModel.xelRotaryData);
 
