@@ -38,6 +38,12 @@ namespace Tests
             Assert.Equal(new[] { "CoordinationParams.xml", "StageParamsA.xml", "StageParamsB.xml", "StageTransform.xml" },
                 Directory.GetFiles(destination).Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal));
         }
+
+        [Fact]
+        public void ToXElement_KeepsNonAsciiText()
+        {
+            Assert.Equal("Zähler µm", XmlConfigHelper.ToXElement<string>("Zähler µm").Value);
+        }
     }
 
     public class StageConfigModelTests
@@ -95,6 +101,19 @@ namespace Tests
 
             converter.InvertColor = true;
             Assert.Equal(13, converter.ConvertBmp2Points().Length);
+
+            // A folder where the debug image can't be written still gives the points.
+            string halftone = Path.Combine(Path.GetDirectoryName(typeof(SPKPointsFromBitmap).Assembly.Location), "halftone.bmp");
+            File.Delete(halftone);
+            Directory.CreateDirectory(halftone);
+            try
+            {
+                Assert.Equal(13, converter.ConvertBmp2Points()?.Length);
+            }
+            finally
+            {
+                Directory.Delete(halftone);
+            }
         }
     }
 

@@ -170,6 +170,13 @@ namespace Tests
                 session.Form.stageConfigModelA.ModelDataToXmlFile();
                 Assert.Equal(99f, session.Form.stageConfigModelA.StageParams.VelocityMax);
 
+                // A file that no longer parses can't be saved, and says so.
+                File.WriteAllText(session.DataFile("StageParamsA.xml"), "<Data>");
+                session.Form.stageConfigModelA.XmlFileToModelData();
+                session.Form.stageConfigModelA.ModelDataToXmlFile();
+                ProgramSession.Pump(200);
+                Assert.Contains("Error while saving Stage parameters", session.Log);
+
                 Menu(session, "toolStripMenuItemClearConfiguration").PerformClick();
                 ProgramSession.Pump(200);
 

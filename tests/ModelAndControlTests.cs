@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using BelneDex;
 using ScanPackHelper;
 using StageConfigControl;
@@ -85,6 +86,48 @@ namespace Tests
         }
     }
 
+    public class ViewModelTests
+    {
+        public ViewModelTests()
+        {
+            ViewModelBase.SetControl(new Control());
+        }
+
+        [Fact]
+        public void Ingest_TakesTheMinimumsForAZeroAngleAndAZeroStationAngle()
+        {
+            var transform = new ViewModelStageTransform();
+            transform.Ingest(new Rotary_Xform_type(), new Xform_3d_type(), new Rotary_Config_type());
+
+            var settings = transform.ViewModelRotaryTableSettings;
+            Assert.Equal(settings.MinEncoderCountsPerRevolution, settings.EncoderCountsPerRevolution);
+            Assert.Equal(settings.MinNumberOfStations, settings.NumberOfStations);
+        }
+
+        [Fact]
+        public void CancellingAnInversionEdit_RestoresTheValueBeforeIt()
+        {
+            var settings = new ViewModelStageTransform().ViewModelRotaryTableSettings;
+            settings.ClearInvertEncoderCountDirectionInitialValue();
+            settings.InvertEncoderCountDirection = true;
+
+            settings.CancellingUpdateInvertEncoderCountDirection();
+            Assert.False(settings.InvertEncoderCountDirection);
+        }
+
+        [Fact]
+        public void IndexOffsetWizard_TakesReadingsBeforeAnAxisAndClearsNoOffsetWithNoScannerConnected()
+        {
+            var transform = new ViewModelStageTransform();
+            var wizard = transform.DataContextIndexOffsetWizard;
+            wizard.CurrentEncoderReading = 5;
+            transform.InformEncoderCounts(new Point_3d_type { x = 300 });
+            Assert.Equal(0, wizard.CurrentEncoderReading);
+
+            wizard.ClearScannerResidentIndexOffset(0);
+        }
+    }
+
     public class ControlTests
     {
         public ControlTests()
@@ -116,6 +159,13 @@ namespace Tests
             Assert.Equal(250f, reloaded.StageParams.VelocityMax);
             Assert.Equal((uint)ScanPackLib.STAGE_CONFIG.DIRECTION, reloaded.StageParams.Config & (uint)ScanPackLib.STAGE_CONFIG.DIRECTION);
             Assert.Equal(1u, reloaded.StageParams.Config & 1u);
+
+            // A box whose element the file lacks does not stop the boxes after it.
+            var boxes = Find<GroupBox>(ctrl, "grBoxStageParams").Controls.OfType<TextBox>().ToList();
+            model.xelStageParams.Element(boxes[0].Name.Substring(3)).Remove();
+            boxes.Last().Text = "7";
+            ctrl.ApplyChanges();
+            Assert.Equal("7", XElement.Load(Path.Combine(XmlConfigHelper.PathToUserXMLConfigurationFolder, "StageParamsA.xml")).Element("Stage_params_type").Element(boxes.Last().Name.Substring(3)).Value);
         }
 
         [Fact]

@@ -182,17 +182,17 @@ namespace StageConfigControl
         /// </summary>
         public void ConvertGuiToStageParamsXelement(GroupBox gr)
         {
-            // Any exception, such as a missing element or an unknown Tag, is swallowed here. The
-            // controls after it are then never copied into the element.
-            try
+            // Each control is copied in its own try, so an exception, such as a missing element or
+            // an unknown Tag, is logged and the controls after it are still copied.
+            foreach (Control control in gr.Controls)
             {
-                foreach (Control control in gr.Controls)
+                try
                 {
                     if (control.GetType() == typeof(TextBox))
                     {
                         TextBox textBox = control as TextBox;
                         // Drops the "txt" prefix to get the element name, so txtCountMax maps to
-                        // <CountMax>. Every TextBox in the group needs an element with that name.
+                        // <CountMax>. A TextBox with no element of that name throws here.
                         string newName = textBox.Name.Substring(3);
                         this.stageConfigModel.xelStageParams.Elements(newName).FirstOrDefault().Value = textBox.Text;
                     }
@@ -232,8 +232,11 @@ namespace StageConfigControl
                         }
                     }
                 }
+                catch (Exception ex)
+                {
+                    LogManager.LogMsg(string.Format("Error copying {0} into Stage_params_type of StageParams{1}: {2}", control.Name, stageConfigModel.stageName, ex.Message), EventsMsgType.Error);
+                }
             }
-            catch { }
         }
 
         /// <summary>

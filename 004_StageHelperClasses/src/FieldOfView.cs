@@ -9,7 +9,8 @@ namespace StageHelperClasses
         public FieldOfViewPoint End { get; private set; }
 
         /// <summary>
-        /// A missing Start or End child is passed on as null to FieldOfViewPoint.
+        /// A missing Start or End child is passed on as null to FieldOfViewPoint, whose values
+        /// are then NaN.
         /// </summary>
         public FieldOfView(XElement element)
         {

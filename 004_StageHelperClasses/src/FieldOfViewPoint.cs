@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -19,9 +20,9 @@ namespace StageHelperClasses
         {
             try
             {
-                // double.Parse uses the current culture, so the decimal separator depends on
-                // machine settings.
-                double value = double.Parse(element.Value);
+                // The files are written with a dot decimal separator, whatever the machine's
+                // culture.
+                double value = double.Parse(element.Value, CultureInfo.InvariantCulture);
                 return (double)value / 1000;
             }
             catch (Exception)
@@ -31,13 +32,13 @@ namespace StageHelperClasses
         }
 
         /// <summary>
-        /// element itself must not be null; only a missing x, y or z child is tolerated.
+        /// A missing element, or a missing x, y or z child, gives NaN.
         /// </summary>
         public FieldOfViewPoint(XElement element)
         {
-            X = ConvertFromXml(element.Elements("x").FirstOrDefault());
-            Y = ConvertFromXml(element.Elements("y").FirstOrDefault());
-            Z = ConvertFromXml(element.Elements("z").FirstOrDefault());
+            X = ConvertFromXml(element?.Elements("x").FirstOrDefault());
+            Y = ConvertFromXml(element?.Elements("y").FirstOrDefault());
+            Z = ConvertFromXml(element?.Elements("z").FirstOrDefault());
         }
 
         public override string ToString()

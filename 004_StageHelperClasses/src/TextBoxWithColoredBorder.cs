@@ -20,6 +20,9 @@ namespace StageHelperClasses
         [DllImport("user32")]
         static extern IntPtr GetWindowDC(IntPtr hwnd);
 
+        [DllImport("user32")]
+        static extern int ReleaseDC(IntPtr hwnd, IntPtr hdc);
+
         public bool ModifyBorder
         {
             get { return modifyBorder; }
@@ -40,8 +43,10 @@ namespace StageHelperClasses
             base.WndProc(ref m);
             if (m.Msg == WM_NCPAINT || m.Msg == WM_PAINT)
                 if (modifyBorder)
+                {
                     // Mono has no user32, so there the control's own Graphics draws the rectangle.
-                    using (Graphics g = IsMono ? CreateGraphics() : Graphics.FromHdc(GetWindowDC(this.Handle)))
+                    IntPtr hdc = IsMono ? IntPtr.Zero : GetWindowDC(this.Handle);
+                    using (Graphics g = IsMono ? CreateGraphics() : Graphics.FromHdc(hdc))
                     {
                         // The DC from GetWindowDC covers the whole window, so the rectangle sits
                         // on the outer edge, 0 to Width-1 and 0 to Height-1. Mono's Graphics
@@ -49,12 +54,17 @@ namespace StageHelperClasses
                         Size size = IsMono ? ClientSize : Size;
                         g.DrawRectangle(borderPen, 0, 0, size.Width - 1, size.Height - 1);
                     }
+                    // Disposing the Graphics does not release the window DC.
+                    if (!IsMono)
+                        ReleaseDC(this.Handle, hdc);
+                }
         }
         /// <summary>
         /// The new colour shows only at the next paint, since nothing is invalidated here.
         /// </summary>
         public void SetBorderColor(Color color)
         {
+            borderPen.Dispose();
             borderPen = new Pen(color);
         }
     }

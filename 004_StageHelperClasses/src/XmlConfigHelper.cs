@@ -228,9 +228,9 @@ namespace StageHelperClasses
                         ns.Add("", "");
                         xmlSerializer.Serialize(streamWriter, obj, ns);
                         // The buffer is read while the writer is still open; the Serialize call on
-                        // a TextWriter flushes it, and the bytes are decoded as ASCII, so
-                        // non-ASCII text is changed.
-                        return XElement.Parse(Encoding.ASCII.GetString(memoryStream.ToArray()));
+                        // a TextWriter flushes it, and the bytes are decoded as the UTF-8 the
+                        // writer wrote.
+                        return XElement.Parse(Encoding.UTF8.GetString(memoryStream.ToArray()));
                     }
                 }
             }

@@ -39,12 +39,12 @@ namespace ViewModels
             syncLock = new object();
             encoderCountQueue = new Queue<EncoderCount>(POINTS_TO_KEEP + 1);
             this.parent = parent;
-            SetPluckerAndClearQueue();
-            parent.PropertyChanged += Parent_PropertyChanged;
             pluckerAxisA = x => x.EncoderCountAxisA;
             pluckerAxisB = x => x.EncoderCountAxisB;
             pluckerAxisC = x => x.EncoderCountAxisC;
             pluckerAxisOther = x => 0;
+            SetPluckerAndClearQueue();
+            parent.PropertyChanged += Parent_PropertyChanged;
         }
 
         /// <summary>

@@ -556,6 +556,12 @@ namespace ViewModels
         /// </summary>
         public void ClearScannerResidentIndexOffset(uint axis)
         {
+            if (Parent.ConnectedScannerInformation == null)
+            {
+                LogManager.LogMsg("There is no connected scanner, so we can't clear the index offset.",
+                    EventsMsgType.WARNING);
+                return;
+            }
             ScanPackLib.Stage_params_type sp = new ScanPackLib.Stage_params_type();
             ScanPackLib.spk_get_stage_parameters(Parent.ConnectedScannerInformation.Sdh, axis, ref sp);
 

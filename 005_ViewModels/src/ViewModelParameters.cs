@@ -89,17 +89,21 @@ namespace ViewModels
 
         /// <summary>
         /// Rewrites every text field from the stored meter values, so a unit change does not alter
-        /// the coordinates themselves.
+        /// the coordinates themselves: the flags keep the text from being parsed back.
         /// </summary>
         protected override void UpdateTextFields()
         {
-            TextStartX = ConvertToUserUnits(startX).ToString();
-            TextStartY = ConvertToUserUnits(startY).ToString();
-            TextStartZ = ConvertToUserUnits(startZ).ToString();
+            using (new DisposeActionCaller(() => settingStartX = settingStartY = settingStartZ = settingEndX = settingEndY = settingEndZ = false,
+                () => settingStartX = settingStartY = settingStartZ = settingEndX = settingEndY = settingEndZ = true))
+            {
+                TextStartX = ConvertToUserUnits(startX).ToString();
+                TextStartY = ConvertToUserUnits(startY).ToString();
+                TextStartZ = ConvertToUserUnits(startZ).ToString();
 
-            TextEndX = ConvertToUserUnits(endX).ToString();
-            TextEndY = ConvertToUserUnits(endY).ToString();
-            TextEndZ = ConvertToUserUnits(endZ).ToString();
+                TextEndX = ConvertToUserUnits(endX).ToString();
+                TextEndY = ConvertToUserUnits(endY).ToString();
+                TextEndZ = ConvertToUserUnits(endZ).ToString();
+            }
         }
 
         //Start

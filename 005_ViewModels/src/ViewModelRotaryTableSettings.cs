@@ -178,9 +178,13 @@ namespace ViewModels
         protected override void UpdateTextFields()
         {
             // Both text fields are rebuilt from the values stored in meters whenever the unit
-            // scale changes. The stored meter values themselves are not altered.
-            TextDistanceFromOriginX = ConvertToUserUnits(distanceFromOriginX).ToString();
-            TextDistanceFromOriginY = ConvertToUserUnits(distanceFromOriginY).ToString();
+            // scale changes. The flags keep the text from being parsed back, so the stored meter
+            // values themselves are not altered.
+            using (new DisposeActionCaller(() => { settingDistanceFromOriginX = settingDistanceFromOriginY = false; }, () => { settingDistanceFromOriginX = settingDistanceFromOriginY = true; }))
+            {
+                TextDistanceFromOriginX = ConvertToUserUnits(distanceFromOriginX).ToString();
+                TextDistanceFromOriginY = ConvertToUserUnits(distanceFromOriginY).ToString();
+            }
         }
         #endregion Unit Conversions
 
@@ -599,10 +603,11 @@ namespace ViewModels
             get { return invertEncoderCountDirection; }
             set
             {
-                // Record initial value of InvertEncoderCountDirection at start of editing session.
+                // Record initial value of InvertEncoderCountDirection at start of editing session:
+                // a loaded value is the initial one, an edit keeps the value it replaces.
                 if (invertEncoderCountDirectionInitialValue == null)
                 {
-                    InvertEncoderCountDirectionInitialValue = value;
+                    InvertEncoderCountDirectionInitialValue = LoadingInvertEncoderCountDirection ? value : invertEncoderCountDirection;
                 }
 
                 if (value != invertEncoderCountDirection)

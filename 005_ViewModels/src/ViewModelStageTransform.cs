@@ -206,11 +206,12 @@ namespace ViewModels
                 }
                 // Xr, Yr or Zr is the angle in radians per encoder count, so counts per revolution
                 // is 2π divided by it. For example, 2π/3600 ≈ 0.0017453 rad gives back 3600. If
-                // this throws, the settings' minimum is used instead.
+                // this throws, as the checked cast does for a zero angle, the settings' minimum is
+                // used instead.
                 try {
                     //  Add 0.5 to round, instead of truncate
                     viewModelRotaryTableSettings.EncoderCountsPerRevolution   
-                        = (uint)(0.5 + (2 * Math.PI) / second);
+                        = checked((uint)(0.5 + (2 * Math.PI) / second));
                 }
                 catch (Exception) {
                     viewModelRotaryTableSettings.EncoderCountsPerRevolution   
@@ -222,7 +223,7 @@ namespace ViewModels
                 try {
                     //  Add 0.5 to round, instead of truncate
                     viewModelRotaryTableSettings.NumberOfStations        
-                        = (uint)(0.5 + Math.PI / Math.Abs(rotaryTableXform.Dr));
+                        = checked((uint)(0.5 + Math.PI / Math.Abs(rotaryTableXform.Dr)));
                     // A zero or positive Dr reads as clockwise, matching the +1 factor
                     // ProduceParameters uses when CounterClockwise is false. The two flags are
                     // always set opposite to each other.

@@ -52,13 +52,14 @@ namespace ScanPackHelper
         public Point_3d_type[] ConvertBmp2Points()
         {
             List<Point_3d_type> ptList = new List<Point_3d_type>();
+            Bitmap bmpTile = null, bmpIntermediate = null;
             try
             {
                 //Load tiling bmp in plugin folder
                 string bmp_file_name = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                 // tile.bmp must sit beside the assembly; if it is absent the catch returns null.
                 bmp_file_name = Path.Combine(bmp_file_name, "tile.bmp");
-                Bitmap bmpTile = (Bitmap)Image.FromFile(bmp_file_name);
+                bmpTile = (Bitmap)Image.FromFile(bmp_file_name);
 
                 //Save half-toned image for debugging purposes
                 string out_file_name = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
@@ -69,7 +70,7 @@ namespace ScanPackHelper
                 int nHeight = bmpTile.Height;
 
                 //create an intermediate bitmap
-                Bitmap bmpIntermediate = new Bitmap(Bmp.Width, Bmp.Height);
+                bmpIntermediate = new Bitmap(Bmp.Width, Bmp.Height);
 
                 //For each "source" pixel, compare with tiling pixels
                 //in the image
@@ -126,16 +127,28 @@ namespace ScanPackHelper
                     }
                 }
 
-                //Save and return
-                bmpIntermediate.Save(out_file_name, ImageFormat.Bmp);
-                // Callers get null both when no pixel qualifies and when loading or saving fails,
-                // so null does not tell the two apart.
+                //Save and return; the debug image is optional, so a folder that can't be written
+                //keeps the points.
+                try
+                {
+                    bmpIntermediate.Save(out_file_name, ImageFormat.Bmp);
+                }
+                catch
+                {
+                }
+                // Callers get null both when no pixel qualifies and when loading fails, so null
+                // does not tell the two apart.
                 if (ptList.Count == 0) return null;
                 return ptList.ToArray();
             }
             catch
             {
                 return null;
+            }
+            finally
+            {
+                bmpTile?.Dispose();
+                bmpIntermediate?.Dispose();
             }
         }
 

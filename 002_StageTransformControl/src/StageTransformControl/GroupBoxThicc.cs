@@ -259,7 +259,8 @@ namespace StageTransformControl
 			Color color = Enabled || !IsGrayable ? BackColor : DisabledBackgroundColor;
 
 			// Redraw background to hide the group box's original title.
-			e.Graphics.FillRectangle(new SolidBrush(color), rectangle);
+			using (SolidBrush brush = new SolidBrush(color))
+				e.Graphics.FillRectangle(brush, rectangle);
 
 			// Each side's thickness is also used as padding on that side. For example, top is
 			// added twice.
@@ -305,7 +306,8 @@ namespace StageTransformControl
 				titlerect2.Height -= borderThicknessTop + BorderThicknessBottom;
 
 				// Redraw background to hide the group box's original title.
-				e.Graphics.FillRectangle(new SolidBrush(BackColor), titlerect2);
+				using (SolidBrush brush = new SolidBrush(BackColor))
+					e.Graphics.FillRectangle(brush, titlerect2);
 
 				// Redraw title
 				Rectangle rect2 = titleRect;
@@ -314,7 +316,9 @@ namespace StageTransformControl
 				rect2.Width = titlerect2.Width;
 				rect2.Height = size.Height;
 
-				e.Graphics.DrawString(Text, Font, new SolidBrush(ForeColor), rect2, new StringFormat(StringFormatFlags.FitBlackBox | StringFormatFlags.NoClip));
+				using (SolidBrush brush = new SolidBrush(ForeColor))
+				using (StringFormat format = new StringFormat(StringFormatFlags.FitBlackBox | StringFormatFlags.NoClip))
+					e.Graphics.DrawString(Text, Font, brush, rect2, format);
 			}
 		}
 	}

@@ -227,8 +227,7 @@ namespace StageModels
         }
 
         /// <summary>
-        /// Writes the model to the file and reloads it; any exception is swallowed without being
-        /// logged.
+        /// Writes the model to the file and reloads it; any exception is logged.
         /// </summary>
         public override void ModelDataToXmlFile()
         {
@@ -300,8 +299,9 @@ namespace StageModels
                 // Reloading updates the model and view model from the file that was just written.
                 XmlFileToModelData();
             }
-            catch 
+            catch (Exception ex)
             {
+                LogManager.LogMsg(String.Format("Error while saving Stage parameters in '{0}': {1}", PathToStageParams, ex.Message), EventsMsgType.Error);
             }
         }
 
