@@ -62,6 +62,12 @@ namespace Tests
                 Assert.True(ProgramSession.PumpUntil(() => Monitor(session, "txtPosA").Text == "1000"));
                 Assert.Equal("OFF", Monitor(session, "txtCmdStatusA").Text);
 
+                // A position that does not read stops the move.
+                Control<TextBox>(session, "textBoxMoveOnePosition").Text = "abc";
+                Control<Button>(session, "buttonMove").PerformClick();
+                ProgramSession.Pump(300);
+                Assert.Equal(1000, Status(session, 0).Count);
+
                 Control<Button>(session, "buttonClearCount").PerformClick();
                 Assert.Equal(0, Status(session, 0).Count);
 
@@ -90,6 +96,12 @@ namespace Tests
                 Assert.True(ProgramSession.PumpUntil(() => Status(session, 1).Count == 500));
                 Assert.True(ProgramSession.PumpUntil(() => Monitor(session, "textBoxPositionB").Text == "0.000500"));
                 Assert.Equal("500", Monitor(session, "textBoxEncoderCountAxisB").Text);
+
+                Control<TextBox>(session, "textBoxMoveAllPositionY").Text = "abc";
+                Control<Button>(session, "buttonMoveAllStages").PerformClick();
+                ProgramSession.Pump(300);
+                Assert.Equal(500, Status(session, 1).Count);
+                Assert.Contains("Error parsing move parameters", session.Log);
             }
         }
 

@@ -219,7 +219,14 @@ namespace Tests
                 wizard.Get<TextBox>("textPulseWidthRotary").Text = "2";
                 wizard.Get<RadioButton>("radioRotaryDefaultIsEnabled").Checked = true;
                 wizard.Get<RadioButton>("radioSlowRotary").Checked = true;
+                ComboBox units = wizard.Get<ComboBox>("comboBoxUnitsRotaryStage");
+                units.SelectedItem = units.Items.Cast<ViewModels.UnitDescriptor>().Single(u => u.UserUnits == UserUnits.MILLIMETERS);
+                ProgramSession.Pump(200);
+                Assert.Equal("50", wizard.Get<TextBox>("textRadius").Text);
+                var rotaryModel = (StageModels.StageConfigModel)wizard.Get<WizardPageExtended>("RotaryStagePage").Model;
                 wizard.Next();
+                // Counts per millimetre of rim travel: 4000 / (2π × 50 mm).
+                Assert.Equal((float)(4000 / (2 * Math.PI * 50)), rotaryModel.countsPerUserLinearUnit, 3);
                 wizard.Next();
                 wizard.Next();
 

@@ -115,7 +115,9 @@ namespace StageConfigurationUtility2
                     }
                     catch
                     {
+                        // Nothing is saved until the track parameters read.
                         MessageBox.Show("Input error: Track parameter", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
                 }
 

@@ -334,9 +334,11 @@ namespace StageConfigurationUtility2
 
             LogManager.LogMsg(string.Format("Configuration files have been cleared"), EventsMsgType.Informational);
 
-            // Models are reloaded from the now-empty files before InitScanner, so the UI matches
-            // what the scanner is told to reinitialise from.
+            // Models are reloaded from the now-empty files, which writes their defaults, and those
+            // are sent to the controller before InitScanner, so the UI matches what the scanner is
+            // told to reinitialise from.
             CreateScannerConfigurationFromXmlFiles();
+            UpdateScannerConfigurationFolderOnLinux();
 
             _stageBasicTestsCtrl.ClearSelectedStages();
 
@@ -723,8 +725,7 @@ namespace StageConfigurationUtility2
         }
 
         /// <summary>
-        /// This is the same as the create path, but it keeps each model's existing handle and name
-        /// and ignores all errors.
+        /// This is the same as the create path, but it keeps each model's existing handle and name.
         /// </summary>
         public void UpdateScannerConfigurationFromXmlFiles()
         {
@@ -753,9 +754,9 @@ namespace StageConfigurationUtility2
                 _stageScannerCoordinationCtrl.RefreshCoordination();
                 _stageScannerCoordinationCtrl.Show();
             }
-            catch
+            catch (Exception ex)
             {
-                ;
+                LogManager.LogMsg(string.Format("Error updating scanner configuration: '{0}'", ex.Message), EventsMsgType.Error);
             }
         }
 

@@ -156,10 +156,20 @@ namespace StageConfigurationUtility2
                 foreach(FileInfo fileInfo in dir.EnumerateFiles(searchPattern, SearchOption.TopDirectoryOnly))
                 {
                     // A file is deleted once its last write time is more than 'days' days ago. For
-                    // example, with days = 30, a file last written 31 days ago is removed.
+                    // example, with days = 30, a file last written 31 days ago is removed. One that
+                    // is locked or refused stays until a later start.
                     if ((fileInfo.LastWriteTime + staleDate) < DateTime.Now)
                     {
-                        File.Delete(fileInfo.FullName);
+                        try
+                        {
+                            File.Delete(fileInfo.FullName);
+                        }
+                        catch (IOException)
+                        {
+                        }
+                        catch (UnauthorizedAccessException)
+                        {
+                        }
                     }
                 }
             }

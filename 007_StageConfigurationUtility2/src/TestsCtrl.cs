@@ -344,9 +344,8 @@ namespace StageConfigurationUtility2
             catch (Exception exp)
             {
                 LogManager.LogMsg(string.Format("Error calling GetValueInCounts {0}", exp.Message), EventsMsgType.LOGMSG_ERROR);
-                // A parse error is logged and returns 0 rather than throwing, so the callers'
-                // catch blocks do not see text errors.
-                return (0.0F);
+                // A parse error is logged and thrown on, so the caller's catch stops the command.
+                throw;
             }
         }
 
@@ -442,7 +441,7 @@ namespace StageConfigurationUtility2
             catch (Exception exp)
             {
                 LogManager.LogMsg(string.Format("Error calling GetValueInMeters {0}",exp.Message), EventsMsgType.LOGMSG_ERROR);
-                return (0.0F);
+                throw;
             }
         }
 
@@ -530,12 +529,16 @@ namespace StageConfigurationUtility2
                     // Configure on controller..
                     SPK_RC spk_rc = (SPK_RC)ScanPackLib.GetRotaryConfig( this.Scanner, ref rotary_config);
                     // The config is read and written back with only Enable changed, so its other
-                    // fields keep the controller's values. If the read fails, nothing is written.
+                    // fields keep the controller's values. If the read fails, nothing is written;
+                    // a failed read or write is logged.
                     if (spk_rc == SPK_RC.NO_ERROR)
                     {
                         rotary_config.Enable = (uint) (rotary_configured ? 1 : 0);
-                        // The return code of SetRotaryConfig is not checked.
-                        ScanPackLib.SetRotaryConfig(this.Scanner, ref rotary_config);
+                        spk_rc = (SPK_RC)ScanPackLib.SetRotaryConfig(this.Scanner, ref rotary_config);
+                    }
+                    if (spk_rc != SPK_RC.NO_ERROR)
+                    {
+                        LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.LOGMSG_ERROR);
                     }
                 }
 

@@ -107,11 +107,11 @@ namespace StageConfigurationUtility2
                     speedScale = 31.6;
                 }
                 model.countsPerRevolution = Convert.ToInt32(float.Parse(textCountsPerRev.Text));
-                // Counts per user unit of rim travel: counts divided by the circumference 2πr
-                // scaled by MetersPerUserUnit. For example, 1000 counts with 2πr /
-                // MetersPerUserUnit = 0.5 gives 2000 counts per unit.
+                // Counts per user unit of rim travel: counts divided by the circumference 2πr, with
+                // the radius as entered in user units, as LoadRotaryStagePageFromModel works it
+                // back. For example, 1000 counts with 2πr = 0.5 gives 2000 counts per unit.
                 model.countsPerUserLinearUnit = model.countsPerRevolution /
-                    ((float)(2.0 * Math.PI) * (radius_meters) / MetersPerUserUnit);
+                    ((float)(2.0 * Math.PI) * (radius_meters));
                 // A rotary axis has no home offset and no travel limit, so these are zeroed rather
                 // than taken from the form.
                 model.SensorToOrigin = 0.0f;

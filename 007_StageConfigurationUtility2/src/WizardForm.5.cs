@@ -94,8 +94,11 @@ namespace StageConfigurationUtility2
         {
             // The label texts are set here and again at the end of this method. The second pass
             // runs after the radio buttons have been loaded from the model, so the values shown
-            // match the loaded encoder and sensor choices.
+            // match the loaded encoder and sensor choices. A stage with no model has nothing to
+            // load.
             var model = SetConveyorPageLabelTexts();
+            if (model == null)
+                return;
             switch (ConveyorPage.ParentPage.StageType)
             {
                 case StageType.StageA:           // X Axis
