@@ -203,7 +203,7 @@ namespace StageTransformControl
 			set { ApplyDisposeActionCaller(() => { borderStyleTop = value; }); }
 		}
 
-		public ButtonBorderStyle BborderStyleLeft
+		public ButtonBorderStyle BorderStyleLeft
 		{
 			get { return borderStyleLeft; }
 			set { ApplyDisposeActionCaller(() => { borderStyleLeft = value; }); }
@@ -264,10 +264,10 @@ namespace StageTransformControl
 
 			// Each side's thickness is also used as padding on that side. For example, top is
 			// added twice.
-			int bottomSidedness = borderThicknessTop;
-			int extraSidedness = borderThicknessBottom;
-			int rightSidedness = borderThicknessRight;
-			int leftSidedness = borderThicknessLeft;
+			int topPadding = borderThicknessTop;
+			int bottomPadding = borderThicknessBottom;
+			int rightPadding = borderThicknessRight;
+			int leftPadding = borderThicknessLeft;
 
 			Rectangle rect = rectangle;
 
@@ -275,22 +275,22 @@ namespace StageTransformControl
 			{
 				// With top thickness 2 and a text height of 16, the frame moves down by 2 + 2 + 8
 				// = 12.
-				int shiftAmount = bottomSidedness + BorderThicknessTop + size.Height / 2;
+				int shiftAmount = topPadding + BorderThicknessTop + size.Height / 2;
 
 				rect.Y += shiftAmount;
 				rect.Height -= shiftAmount;
 			}
 
 			Rectangle titleRect = rectangle;
-			int yPos = rectangle.Y + BorderThicknessTop + bottomSidedness;
+			int yPos = rectangle.Y + BorderThicknessTop + topPadding;
 			// This centres the title: with a width of 200 and text 60 wide, x = 100 - 30 = 70.
 			int xPos = rectangle.X + rectangle.Width / 2 - size.Width / 2;
 
 			// The height is the text height plus twice the top thickness plus twice the bottom
 			// thickness. With 1 and 1 and text 16, that gives 20.
-			titleRect.Height = size.Height + bottomSidedness + borderThicknessTop + extraSidedness + borderThicknessBottom;
-			titleRect.X = xPos - leftSidedness - borderThicknessLeft;
-			titleRect.Width = size.Width + borderThicknessLeft + leftSidedness + borderThicknessRight + rightSidedness;
+			titleRect.Height = size.Height + topPadding + borderThicknessTop + bottomPadding + borderThicknessBottom;
+			titleRect.X = xPos - leftPadding - borderThicknessLeft;
+			titleRect.Width = size.Width + borderThicknessLeft + leftPadding + borderThicknessRight + rightPadding;
 
 			ControlPaint.DrawBorder(e.Graphics, rect, borderColorLeft, borderThicknessLeft, borderStyleLeft, borderColorTop, borderThicknessTop, borderStyleTop, borderColorRight, borderThicknessRight, borderStyleRight, borderColorBottom, borderThicknessBottom, borderStyleBottom);
 

@@ -488,7 +488,7 @@ namespace StageConfigurationUtility2 {
 			// 
 			// groupBoxThiccIndexOffsetIndexOffsetSetting
 			// 
-			this.groupBoxThiccIndexOffsetIndexOffsetSetting.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+			this.groupBoxThiccIndexOffsetIndexOffsetSetting.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
 			this.groupBoxThiccIndexOffsetIndexOffsetSetting.BorderColor = System.Drawing.Color.Black;
 			this.groupBoxThiccIndexOffsetIndexOffsetSetting.BorderColorBottom = System.Drawing.Color.Black;
 			this.groupBoxThiccIndexOffsetIndexOffsetSetting.BorderColorLeft = System.Drawing.Color.Black;
@@ -577,7 +577,7 @@ namespace StageConfigurationUtility2 {
 			| System.Windows.Forms.AnchorStyles.Left) 
 			| System.Windows.Forms.AnchorStyles.Right)));
 			this.groupBoxThiccIndexOffsetProcedure.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-			this.groupBoxThiccIndexOffsetProcedure.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+			this.groupBoxThiccIndexOffsetProcedure.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
 			this.groupBoxThiccIndexOffsetProcedure.BorderColor = System.Drawing.Color.Black;
 			this.groupBoxThiccIndexOffsetProcedure.BorderColorBottom = System.Drawing.Color.Black;
 			this.groupBoxThiccIndexOffsetProcedure.BorderColorLeft = System.Drawing.Color.Black;

@@ -58,7 +58,7 @@ namespace StageConfigurationUtility2
             // 
             // groupBoxThiccRotaryTableConfigurationInView
             // 
-            this.groupBoxThiccRotaryTableConfigurationInView.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.groupBoxThiccRotaryTableConfigurationInView.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.groupBoxThiccRotaryTableConfigurationInView.BorderColor = System.Drawing.Color.Black;
             this.groupBoxThiccRotaryTableConfigurationInView.BorderColorBottom = System.Drawing.Color.Black;
             this.groupBoxThiccRotaryTableConfigurationInView.BorderColorLeft = System.Drawing.Color.Black;
@@ -322,7 +322,7 @@ namespace StageConfigurationUtility2
             // 
             // groupBoxThiccRotaryTableConfigurationFieldDescription
             // 
-            this.groupBoxThiccRotaryTableConfigurationFieldDescription.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.groupBoxThiccRotaryTableConfigurationFieldDescription.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.groupBoxThiccRotaryTableConfigurationFieldDescription.BorderColor = System.Drawing.Color.Black;
             this.groupBoxThiccRotaryTableConfigurationFieldDescription.BorderColorBottom = System.Drawing.Color.Black;
             this.groupBoxThiccRotaryTableConfigurationFieldDescription.BorderColorLeft = System.Drawing.Color.Black;
@@ -404,7 +404,7 @@ namespace StageConfigurationUtility2
             this.groupBoxThiccRotaryTable.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupBoxThiccRotaryTable.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.groupBoxThiccRotaryTable.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.groupBoxThiccRotaryTable.BorderColor = System.Drawing.Color.Black;
             this.groupBoxThiccRotaryTable.BorderColorBottom = System.Drawing.Color.Black;
             this.groupBoxThiccRotaryTable.BorderColorLeft = System.Drawing.Color.Black;
@@ -457,7 +457,7 @@ namespace StageConfigurationUtility2
             // 
             this.groupBoxSystemType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom)));
             this.groupBoxSystemType.BackColor = System.Drawing.SystemColors.Window;
-            this.groupBoxSystemType.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.groupBoxSystemType.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.groupBoxSystemType.BorderColor = System.Drawing.Color.Black;
             this.groupBoxSystemType.BorderColorBottom = System.Drawing.Color.Black;
             this.groupBoxSystemType.BorderColorLeft = System.Drawing.Color.Black;
@@ -524,7 +524,7 @@ namespace StageConfigurationUtility2
             // groupBoxRotaryTable
             // 
             this.groupBoxRotaryTable.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom)));
-            this.groupBoxRotaryTable.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.groupBoxRotaryTable.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.groupBoxRotaryTable.BorderColor = System.Drawing.Color.Black;
             this.groupBoxRotaryTable.BorderColorBottom = System.Drawing.Color.Black;
             this.groupBoxRotaryTable.BorderColorLeft = System.Drawing.Color.Black;
@@ -610,7 +610,7 @@ namespace StageConfigurationUtility2
             this.groupBoxThiccConveyor.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupBoxThiccConveyor.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.groupBoxThiccConveyor.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.groupBoxThiccConveyor.BorderColor = System.Drawing.Color.Black;
             this.groupBoxThiccConveyor.BorderColorBottom = System.Drawing.Color.Black;
             this.groupBoxThiccConveyor.BorderColorLeft = System.Drawing.Color.Black;
@@ -665,7 +665,7 @@ namespace StageConfigurationUtility2
             // groupBoxStages
             // 
             this.groupBoxStages.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom)));
-            this.groupBoxStages.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.groupBoxStages.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.groupBoxStages.BorderColor = System.Drawing.Color.Black;
             this.groupBoxStages.BorderColorBottom = System.Drawing.Color.Black;
             this.groupBoxStages.BorderColorLeft = System.Drawing.Color.Black;
@@ -739,7 +739,7 @@ namespace StageConfigurationUtility2
             this.groupBoxThiccStages.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupBoxThiccStages.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.groupBoxThiccStages.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.groupBoxThiccStages.BorderColor = System.Drawing.Color.Black;
             this.groupBoxThiccStages.BorderColorBottom = System.Drawing.Color.Black;
             this.groupBoxThiccStages.BorderColorLeft = System.Drawing.Color.Black;

@@ -19,7 +19,7 @@ namespace StageConfigurationUtility2
         private void InitializeComponentPart3()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WizardForm));
-            this.groupBoxThiccEncoderCountsPerRevolutionConfigurableItems.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.groupBoxThiccEncoderCountsPerRevolutionConfigurableItems.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.groupBoxThiccEncoderCountsPerRevolutionConfigurableItems.BorderColor = System.Drawing.Color.Black;
             this.groupBoxThiccEncoderCountsPerRevolutionConfigurableItems.BorderColorBottom = System.Drawing.Color.Black;
             this.groupBoxThiccEncoderCountsPerRevolutionConfigurableItems.BorderColorLeft = System.Drawing.Color.Black;
@@ -129,7 +129,7 @@ namespace StageConfigurationUtility2
             // 
             // groupBoxThiccEncoderCountsPerRevolutionFieldDescription
             // 
-            this.groupBoxThiccEncoderCountsPerRevolutionFieldDescription.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.groupBoxThiccEncoderCountsPerRevolutionFieldDescription.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.groupBoxThiccEncoderCountsPerRevolutionFieldDescription.BorderColor = System.Drawing.Color.Black;
             this.groupBoxThiccEncoderCountsPerRevolutionFieldDescription.BorderColorBottom = System.Drawing.Color.Black;
             this.groupBoxThiccEncoderCountsPerRevolutionFieldDescription.BorderColorLeft = System.Drawing.Color.Black;
@@ -169,7 +169,7 @@ namespace StageConfigurationUtility2
             // 
             // groupBoxThiccEncoderCountsPerRevolutionStatusWindow
             // 
-            this.groupBoxThiccEncoderCountsPerRevolutionStatusWindow.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.groupBoxThiccEncoderCountsPerRevolutionStatusWindow.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.groupBoxThiccEncoderCountsPerRevolutionStatusWindow.BorderColor = System.Drawing.Color.Black;
             this.groupBoxThiccEncoderCountsPerRevolutionStatusWindow.BorderColorBottom = System.Drawing.Color.Black;
             this.groupBoxThiccEncoderCountsPerRevolutionStatusWindow.BorderColorLeft = System.Drawing.Color.Black;
@@ -290,7 +290,7 @@ namespace StageConfigurationUtility2
             // 
             // groupBoxThiccEncoderCountsPerRevolutionProcedure
             // 
-            this.groupBoxThiccEncoderCountsPerRevolutionProcedure.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.groupBoxThiccEncoderCountsPerRevolutionProcedure.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.groupBoxThiccEncoderCountsPerRevolutionProcedure.BorderColor = System.Drawing.Color.Black;
             this.groupBoxThiccEncoderCountsPerRevolutionProcedure.BorderColorBottom = System.Drawing.Color.Black;
             this.groupBoxThiccEncoderCountsPerRevolutionProcedure.BorderColorLeft = System.Drawing.Color.Black;
@@ -496,7 +496,7 @@ namespace StageConfigurationUtility2
             // 
             // groupBoxThiccRotaryTableConfigurationInViewHysteresis
             // 
-            this.groupBoxThiccRotaryTableConfigurationInViewHysteresis.BborderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.groupBoxThiccRotaryTableConfigurationInViewHysteresis.BorderStyleLeft = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.groupBoxThiccRotaryTableConfigurationInViewHysteresis.BorderColor = System.Drawing.Color.Black;
             this.groupBoxThiccRotaryTableConfigurationInViewHysteresis.BorderColorBottom = System.Drawing.Color.Black;
             this.groupBoxThiccRotaryTableConfigurationInViewHysteresis.BorderColorLeft = System.Drawing.Color.Black;
