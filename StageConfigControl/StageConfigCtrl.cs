@@ -13,18 +13,18 @@ namespace StageConfigControl
 {
     public class StageConfigCtrl : UserControl
     {
+        private StageConfigModel stageConfigModel;
         /// <summary>
         /// Stays true while values are pushed into the controls, so the change handlers keep them
         /// black and leave DataDirty alone. RefreshConfig clears it once loading is done.
         /// </summary>
-        private StageConfigModel stageConfigModel;
         private bool configAutoLoaded = true;
 
         private IContainer components;
         private TextBox txtAccelTrack;
         private CheckBox checkBoxHomePolarity;
         private TextBox txtAccelMax;
-        private CheckBox checkBoxHomeSinge;
+        private CheckBox checkBoxHomeSingleEnded;
         private TextBox txtBandWidthTrack;
         private CheckBox checkBoxDirection;
         private TextBox txtVelocityTrack;
@@ -211,8 +211,7 @@ namespace StageConfigControl
                                 // controls are kept and build up in the element.
                                 uint config = Convert.ToUInt32(this.stageConfigModel.xelStageParams.Elements("Config").FirstOrDefault().Value);/// get control config byte
                                 SetFlagValueToConfigMember(ref config, flag, checkBox.Checked); /// set flag in cntrol config byte
-                                string configName = "Config";
-                                this.stageConfigModel.xelStageParams.Elements(configName).FirstOrDefault().Value = string.Format("{0}", config); /// store into app level structure field
+                                this.stageConfigModel.xelStageParams.Elements("Config").FirstOrDefault().Value = string.Format("{0}", config); /// store into app level structure field
                             }
                             if (control2.GetType() == typeof(RadioButton))
                             {
@@ -225,8 +224,7 @@ namespace StageConfigControl
                                     STAGE_CONFIG flag = (STAGE_CONFIG)Enum.Parse(typeof(STAGE_CONFIG), radBtn.Tag.ToString());
                                     uint config = Convert.ToUInt32(this.stageConfigModel.xelStageParams.Elements("Config").FirstOrDefault().Value);/// get control config byte
                                     SetFlagValueToConfigMember(ref config, flag, radBtn.Checked); /// set flag in cntrol config byte
-                                    string configName = "Config";
-                                    this.stageConfigModel.xelStageParams.Elements(configName).FirstOrDefault().Value = string.Format("{0}", config); /// store into app level structure field
+                                    this.stageConfigModel.xelStageParams.Elements("Config").FirstOrDefault().Value = string.Format("{0}", config); /// store into app level structure field
                                 }
                             }
                         }
@@ -266,7 +264,7 @@ namespace StageConfigControl
                         // FirstOrDefault returns null when the element is absent, and .Value then
                         // throws. That exception is logged, and the controls after this one stay
                         // unchanged.
-                        string dataValue = this.stageConfigModel.xelStageParams.Elements(newName).FirstOrDefault().Value.ToString();
+                        string dataValue = this.stageConfigModel.xelStageParams.Elements(newName).FirstOrDefault().Value;
                         exceptionField = string.Empty;
                         // Only a differing value is assigned. Assigning raises TextChanged, which
                         // sets the colour, while an unchanged value is just reset to black.
@@ -343,7 +341,7 @@ namespace StageConfigControl
         {
             // True only when every bit of the flag is set. For example, config 5 with a flag of 4
             // gives 5 & 4 = 4, so the result is true.
-            if (((uint)config & (uint)(flag)) == (uint)(flag))
+            if ((config & (uint)flag) == (uint)flag)
                 return true;
             return false;
         }
@@ -437,7 +435,7 @@ namespace StageConfigControl
         {
             this.components = new System.ComponentModel.Container();
             this.checkBoxHomePolarity = new System.Windows.Forms.CheckBox();
-            this.checkBoxHomeSinge = new System.Windows.Forms.CheckBox();
+            this.checkBoxHomeSingleEnded = new System.Windows.Forms.CheckBox();
             this.checkBoxDirection = new System.Windows.Forms.CheckBox();
             this.checkBoxOutputEn = new System.Windows.Forms.CheckBox();
             this.checkBoxClearEn = new System.Windows.Forms.CheckBox();
@@ -498,18 +496,18 @@ namespace StageConfigControl
         "round\r\n");
             this.checkBoxHomePolarity.UseVisualStyleBackColor = true;
             // 
-            // checkBoxHomeSinge
+            // checkBoxHomeSingleEnded
             // 
-            this.checkBoxHomeSinge.AutoSize = true;
-            this.checkBoxHomeSinge.Location = new System.Drawing.Point(6, 19);
-            this.checkBoxHomeSinge.Name = "checkBoxHomeSinge";
-            this.checkBoxHomeSinge.Size = new System.Drawing.Size(89, 17);
-            this.checkBoxHomeSinge.TabIndex = 69;
-            this.checkBoxHomeSinge.Tag = "HOME_SINGE_ENDED";
-            this.checkBoxHomeSinge.Text = "Single Ended";
-            this.toolTipStages.SetToolTip(this.checkBoxHomeSinge, "Home Sensor is Single Ended. \r\n-Check for simple limit switch\r\n-Uncheck for differ" +
+            this.checkBoxHomeSingleEnded.AutoSize = true;
+            this.checkBoxHomeSingleEnded.Location = new System.Drawing.Point(6, 19);
+            this.checkBoxHomeSingleEnded.Name = "checkBoxHomeSingleEnded";
+            this.checkBoxHomeSingleEnded.Size = new System.Drawing.Size(89, 17);
+            this.checkBoxHomeSingleEnded.TabIndex = 69;
+            this.checkBoxHomeSingleEnded.Tag = "HOME_SINGE_ENDED";
+            this.checkBoxHomeSingleEnded.Text = "Single Ended";
+            this.toolTipStages.SetToolTip(this.checkBoxHomeSingleEnded, "Home Sensor is Single Ended. \r\n-Check for simple limit switch\r\n-Uncheck for differ" +
         "ential encoder home sensor");
-            this.checkBoxHomeSinge.UseVisualStyleBackColor = true;
+            this.checkBoxHomeSingleEnded.UseVisualStyleBackColor = true;
             // 
             // checkBoxDirection
             // 
@@ -943,7 +941,7 @@ namespace StageConfigControl
             // 
             // grBoxHome
             // 
-            this.grBoxHome.Controls.Add(this.checkBoxHomeSinge);
+            this.grBoxHome.Controls.Add(this.checkBoxHomeSingleEnded);
             this.grBoxHome.Controls.Add(this.checkBoxHomePolarity);
             this.grBoxHome.Location = new System.Drawing.Point(6, 257);
             this.grBoxHome.Name = "grBoxHome";
