@@ -232,7 +232,7 @@ namespace StageConfigControl
                 }
                 catch (Exception ex)
                 {
-                    LogManager.LogMsg(string.Format("Error copying {0} into Stage_params_type of StageParams{1}: {2}", control.Name, stageConfigModel.stageName, ex.Message), EventsMsgType.Error);
+                    LogManager.LogMsg(string.Format("Error copying {0} into Stage_params_type of StageParams{1}: {2}", control.Name, stageConfigModel.stageName, ex.Message), EventsMsgType.Fatal);
                 }
             }
         }
@@ -330,7 +330,7 @@ namespace StageConfigControl
                 string fieldOrException = string.IsNullOrEmpty(exceptionField) ? 
                     "Exception: " + ex.Message : 
                     "Field: " + exceptionField;
-                LogManager.LogMsg(string.Format("Error parsing parameters of Stage_params_type in: StageParams{0}, {1}", stageConfigModel.stageName, fieldOrException), EventsMsgType.Error);
+                LogManager.LogMsg(string.Format("Error parsing parameters of Stage_params_type in: StageParams{0}, {1}", stageConfigModel.stageName, fieldOrException), EventsMsgType.Fatal);
             }
         }
 

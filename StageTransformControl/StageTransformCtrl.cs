@@ -160,7 +160,7 @@ namespace StageTransformControl
             }
             catch (Exception ex)
             {
-                LogManager.LogMsg(string.Format("Error showing the stage transform: {0}", ex.Message), EventsMsgType.Error);
+                LogManager.LogMsg(string.Format("Error showing the stage transform: {0}", ex.Message), EventsMsgType.Fatal);
             }
             finally
             {
@@ -196,7 +196,7 @@ namespace StageTransformControl
             }
             catch (Exception ex)
             {
-                LogManager.LogMsg(string.Format("Error applying the stage transform: {0}", ex.Message), EventsMsgType.Error);
+                LogManager.LogMsg(string.Format("Error applying the stage transform: {0}", ex.Message), EventsMsgType.Fatal);
             }
             RefreshTransform();
         }

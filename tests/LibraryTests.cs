@@ -59,7 +59,7 @@ namespace Tests
             if (emptyFileFirst)
                 File.WriteAllText(file, string.Empty);
 
-            var model = new StageConfigModel("A", StageAxisId.A, StageType.StageType_A);
+            var model = new StageConfigModel("A", StageAxisId.STAGE_A, StageType.LINEAR_X);
             model.XmlFileToModelData();
 
             Assert.True(new FileInfo(file).Length > 0);
@@ -70,7 +70,7 @@ namespace Tests
             model.xelStageParams.Element("VelocityMax").Value = "1234.5";
             model.ModelDataToXmlFile();
 
-            var reloaded = new StageConfigModel("A", StageAxisId.A, StageType.StageType_A);
+            var reloaded = new StageConfigModel("A", StageAxisId.STAGE_A, StageType.LINEAR_X);
             reloaded.XmlFileToModelData();
             Assert.Equal(1234.5f, reloaded.StageParams.VelocityMax);
             Assert.Equal(3u, reloaded.StageParams.Config);

@@ -144,7 +144,7 @@ namespace Tests
         [Fact]
         public void StageConfigCtrl_ApplyChangesWritesAnEditedBoxAndACheckboxBit()
         {
-            var model = new StageConfigModel("A", StageAxisId.A, StageType.StageType_A);
+            var model = new StageConfigModel("A", StageAxisId.STAGE_A, StageType.LINEAR_X);
             model.XmlFileToModelData();
             var ctrl = new StageConfigCtrl(model);
             ctrl.RefreshConfig();
@@ -154,7 +154,7 @@ namespace Tests
             Assert.True(model.DataDirty);
             ctrl.ApplyChanges();
 
-            var reloaded = new StageConfigModel("A", StageAxisId.A, StageType.StageType_A);
+            var reloaded = new StageConfigModel("A", StageAxisId.STAGE_A, StageType.LINEAR_X);
             reloaded.XmlFileToModelData();
             Assert.Equal(250f, reloaded.StageParams.VelocityMax);
             Assert.Equal((uint)ScanPackLib.STAGE_CONFIG.DIRECTION, reloaded.StageParams.Config & (uint)ScanPackLib.STAGE_CONFIG.DIRECTION);

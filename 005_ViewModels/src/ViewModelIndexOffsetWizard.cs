@@ -178,7 +178,7 @@ namespace ViewModels
 
                 IndexOffsetCalculationError?.Invoke(this, new EventArgsIndexOffsetCalculationError(e));
                 LogManager.LogMsg("Caught an exception while calculating the Index Offset: " + e.Message,
-                    EventsMsgType.ERROR);
+                    EventsMsgType.Fatal);
             }
         }
 
@@ -559,7 +559,7 @@ namespace ViewModels
             if (Parent.ConnectedScannerInformation == null)
             {
                 LogManager.LogMsg("There is no connected scanner, so we can't clear the index offset.",
-                    EventsMsgType.WARNING);
+                    EventsMsgType.Warning);
                 return;
             }
             ScanPackLib.Stage_params_type sp = new ScanPackLib.Stage_params_type();
@@ -585,12 +585,12 @@ namespace ViewModels
                     ScanPackLib.TurnOnLaser(Parent.ConnectedScannerInformation.Sdh, ScanPackLib.LASER_SELECT.GUIDE_LSR);
                 else
                     LogManager.LogMsg("There is no connected scanner, so we can't turn the Guide laser on.",
-                        EventsMsgType.WARNING);
+                        EventsMsgType.Warning);
 
             }
             catch (Exception e)
             {
-                LogManager.LogMsg("Exception caught trying to turn the Guid laser on: " + e.Message, EventsMsgType.ERROR);
+                LogManager.LogMsg("Exception caught trying to turn the Guid laser on: " + e.Message, EventsMsgType.Fatal);
             }
         }
 
@@ -602,13 +602,13 @@ namespace ViewModels
                     ScanPackLib.TurnOffLaser(Parent.ConnectedScannerInformation.Sdh);
                 else
                     LogManager.LogMsg("There is no connected scanner, so we can't turn the Guide laser off.",
-                        EventsMsgType.WARNING);
+                        EventsMsgType.Warning);
 
             }
             catch (Exception e)
             {
                 LogManager.LogMsg("Exception caught trying to turn the Guide laser off: " + e.Message,
-                    EventsMsgType.ERROR);
+                    EventsMsgType.Fatal);
             }
         }
 

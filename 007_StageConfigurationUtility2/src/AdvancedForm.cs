@@ -52,7 +52,7 @@ namespace StageConfigurationUtility2
 
                 // A failed coordination check aborts the whole save before any limit is applied or
                 // any control writes its changes.
-                if ((rc = this.main_form._stageScannerCoordinationCtrl.CheckInView()) != RC.SUCCESS)
+                if ((rc = this.main_form._stageScannerCoordinationCtrl.CheckInView()) != RC.OK)
                 {
                     return;
                 }
@@ -138,12 +138,12 @@ namespace StageConfigurationUtility2
 
 
 
-                LogManager.LogMsg("InitScanner", EventsMsgType.INFO);
+                LogManager.LogMsg("InitScanner", EventsMsgType.Info);
                 var rc2 = (RC)ScanPackLib.InitScanner(main_form.stageTransformModel.sdh);
                 // An init failure is only logged; the user sees no message.
-                if (rc2 != RC.SUCCESS)
+                if (rc2 != RC.OK)
                 {
-                    LogManager.LogMsg("InitScanner error", EventsMsgType.ERROR);
+                    LogManager.LogMsg("InitScanner error", EventsMsgType.Fatal);
                 }
             }
         }

@@ -111,19 +111,19 @@ namespace StageConfigurationUtility2
                     SPK_RC result = (SPK_RC)ScanPackLib.spk_turn_off_stage(ScannerHandle, 7);
                     if (result != SPK_RC.SUCCESS)
                     {
-                        LogManager.LogMsg(ScanPackFailedMessage(result), EventsMsgType.Failure);
+                        LogManager.LogMsg(ScanPackFailedMessage(result), EventsMsgType.Fatal);
                     }
 
                     result = (SPK_RC)ScanPackLib.spk_close_sync_domain(ScannerHandle);
                     if (result != SPK_RC.SUCCESS)
                     {
-                        LogManager.LogMsg(ScanPackFailedMessage(result), EventsMsgType.Failure);
+                        LogManager.LogMsg(ScanPackFailedMessage(result), EventsMsgType.Fatal);
                     }
 
                     result = (SPK_RC)ScanPackLib.spk_close();
                     if (result != SPK_RC.SUCCESS)
                     {
-                        LogManager.LogMsg(ScanPackFailedMessage(result), EventsMsgType.Failure);
+                        LogManager.LogMsg(ScanPackFailedMessage(result), EventsMsgType.Fatal);
                     }
                 }
                 catch { } // shutting down - don't cause issues    
@@ -177,7 +177,7 @@ namespace StageConfigurationUtility2
                     retCode = (SPK_RC)ScanPackLib.InitLaserLIB();
                     if (retCode != SPK_RC.SUCCESS)
                     {
-                        LogManager.LogMsg(ScanPackFailedMessage(retCode), EventsMsgType.Failure);
+                        LogManager.LogMsg(ScanPackFailedMessage(retCode), EventsMsgType.Fatal);
                         // When initialisation fails, no models, controls or menu handlers are
                         // created and the discovery control is not subscribed to.
                         return;
@@ -186,7 +186,7 @@ namespace StageConfigurationUtility2
             }
             catch (Exception ex)
             {
-                LogManager.LogMsg(string.Format("Application generated an exception: '{0}", ex), EventsMsgType.Failure);
+                LogManager.LogMsg(string.Format("Application generated an exception: '{0}", ex), EventsMsgType.Fatal);
                 return;
             }
 
@@ -221,24 +221,24 @@ namespace StageConfigurationUtility2
             // (3) create the ConfigModels (which also creates the its associated ConfigViewModels)
             if (null == stageConfigModelA)
             {
-                stageConfigModelA = new StageConfigModel("A", StageAxisId.A, StageType.StageType_A, stageTransformModel.ViewModelStageTransform);
+                stageConfigModelA = new StageConfigModel("A", StageAxisId.STAGE_A, StageType.LINEAR_X, stageTransformModel.ViewModelStageTransform);
                 lstModels.Add(stageConfigModelA);
             }
             if (null == stageConfigModelB)
             {
-                stageConfigModelB = new StageConfigModel("B", StageAxisId.B, StageType.StageType_B, stageTransformModel.ViewModelStageTransform);
+                stageConfigModelB = new StageConfigModel("B", StageAxisId.STAGE_B, StageType.LINEAR_Y, stageTransformModel.ViewModelStageTransform);
                 lstModels.Add(stageConfigModelB);
             }
             if (null == stageConfigModelC)
             {
-                stageConfigModelC = new StageConfigModel("C", StageAxisId.C, StageType.StageType_C, stageTransformModel.ViewModelStageTransform);
+                stageConfigModelC = new StageConfigModel("C", StageAxisId.STAGE_C, StageType.LINEAR_Z, stageTransformModel.ViewModelStageTransform);
                 lstModels.Add(stageConfigModelC);
             }
 
             if (null == stageConfigModelR)
             {
                 // Unlike A to C, model R is given no transform view model.
-                stageConfigModelR = new StageConfigModel("R", StageAxisId.B, StageType.StageType_R, null);
+                stageConfigModelR = new StageConfigModel("R", StageAxisId.STAGE_B, StageType.ROTARY_Y, null);
                 lstModels.Add(stageConfigModelR);
             }
 
@@ -332,7 +332,7 @@ namespace StageConfigurationUtility2
                 File.Create(path + fileName).Close();
             }
 
-            LogManager.LogMsg(string.Format("Configuration files have been cleared"), EventsMsgType.Informational);
+            LogManager.LogMsg(string.Format("Configuration files have been cleared"), EventsMsgType.Info);
 
             // Models are reloaded from the now-empty files, which writes their defaults, and those
             // are sent to the controller before InitScanner, so the UI matches what the scanner is
@@ -343,12 +343,12 @@ namespace StageConfigurationUtility2
             _stageBasicTestsCtrl.ClearSelectedStages();
 
 
-            LogManager.LogMsg("InitScanner", EventsMsgType.Operational);
+            LogManager.LogMsg("InitScanner", EventsMsgType.Title);
 
             SPK_RC result = (SPK_RC)ScanPackLib.InitScanner(ScannerHandle);
             if (result != SPK_RC.SUCCESS)
             {
-                LogManager.LogMsg("InitScanner error", EventsMsgType.Failure);
+                LogManager.LogMsg("InitScanner error", EventsMsgType.Fatal);
             }
         }
 
@@ -411,7 +411,7 @@ namespace StageConfigurationUtility2
             // refused instead of mixing its files into the first.
             if (Directory.Exists(destination_path))
             {
-                LogManager.LogMsg("The backup directory already exists: " + destination_path + " - aborting...", EventsMsgType.Failure);
+                LogManager.LogMsg("The backup directory already exists: " + destination_path + " - aborting...", EventsMsgType.Fatal);
                 // Null tells callers that no backup folder was made. On success the new folder
                 // path is returned.
                 return null;
@@ -423,7 +423,7 @@ namespace StageConfigurationUtility2
             }
             catch (Exception e)
             {
-                LogManager.LogMsg("Couldn't create the backup directory: " + destination_path + " Exception: " + e.Message, EventsMsgType.Failure);
+                LogManager.LogMsg("Couldn't create the backup directory: " + destination_path + " Exception: " + e.Message, EventsMsgType.Fatal);
                 return null;
             }
 
@@ -452,7 +452,7 @@ namespace StageConfigurationUtility2
 
             if (restoreAllowed == false)
             {
-                LogManager.LogMsg("Unable to restore configuration: the source (" + source_path + ") and destination (" + destination_path + ") paths must be different.", EventsMsgType.Operational);
+                LogManager.LogMsg("Unable to restore configuration: the source (" + source_path + ") and destination (" + destination_path + ") paths must be different.", EventsMsgType.Title);
                 return;
             }
 
@@ -472,16 +472,16 @@ namespace StageConfigurationUtility2
             UpdateScannerConfigurationFolderOnLinux();
 
             // tell the scanner it got a new directory
-            LogManager.LogMsg("InitScanner", EventsMsgType.Operational);
+            LogManager.LogMsg("InitScanner", EventsMsgType.Title);
 
             SPK_RC result = (SPK_RC)ScanPackLib.InitScanner(ScannerHandle);
             if (result != SPK_RC.SUCCESS)
             {
-                LogManager.LogMsg("InitScanner error.", EventsMsgType.Failure);
+                LogManager.LogMsg("InitScanner error.", EventsMsgType.Fatal);
             }
             else
             {
-                LogManager.LogMsg("Scanner Initialized.", EventsMsgType.Informational);
+                LogManager.LogMsg("Scanner Initialized.", EventsMsgType.Info);
             }
 
             //  refresh the xml files in the app
@@ -497,13 +497,13 @@ namespace StageConfigurationUtility2
             // Do some error checking
             if (!Directory.Exists(source_path))
             {
-                LogManager.LogMsg("You must select a source folder!", EventsMsgType.Failure);
+                LogManager.LogMsg("You must select a source folder!", EventsMsgType.Fatal);
                 return;
             }
 
             if (string.IsNullOrEmpty(destination_path))
             {
-                LogManager.LogMsg("You must select a destination folder!", EventsMsgType.Failure);
+                LogManager.LogMsg("You must select a destination folder!", EventsMsgType.Fatal);
                 return;
             }
             
@@ -511,7 +511,7 @@ namespace StageConfigurationUtility2
             // the configuration folder onto itself.
             if(IsFilePathsEquivalent(source_path, destination_path))
             {
-                LogManager.LogMsg("Same Source and Destination folder! You MUST select a different destination folder!", EventsMsgType.Caution);
+                LogManager.LogMsg("Same Source and Destination folder! You MUST select a different destination folder!", EventsMsgType.Warning);
                 return;
             }
 
@@ -523,11 +523,11 @@ namespace StageConfigurationUtility2
             string adverb = (isRestoring) ? "Restored" : "Backed up";
             if (copied != nDirectoryFilesCopied)
             {
-                LogManager.LogMsg(string.Format("{0} {1} of {2} configuration files from {3} to {4}", adverb, copied, nDirectoryFilesCopied, source_path, destination_path), EventsMsgType.Caution);
+                LogManager.LogMsg(string.Format("{0} {1} of {2} configuration files from {3} to {4}", adverb, copied, nDirectoryFilesCopied, source_path, destination_path), EventsMsgType.Warning);
             }
             else
             {
-                LogManager.LogMsg(string.Format("{0} configuration files from {1} to {2}", adverb, source_path, destination_path), EventsMsgType.Operational);
+                LogManager.LogMsg(string.Format("{0} configuration files from {1} to {2}", adverb, source_path, destination_path), EventsMsgType.Title);
             }
         }
 
@@ -583,16 +583,16 @@ namespace StageConfigurationUtility2
                     retCode = (SPK_RC)ScanPackLib.spk_copy_file(ScannerHandle, fileName, sourceFileDir, controllerName, CopyDirection.PC_TO_HEAD);
                     if (retCode != SPK_RC.SUCCESS)
                     {
-                        LogManager.LogMsg(string.Format("Error copying file: '{0}' error: {1}", fileName, ScanPackFailedMessage(retCode)), EventsMsgType.Failure);
+                        LogManager.LogMsg(string.Format("Error copying file: '{0}' error: {1}", fileName, ScanPackFailedMessage(retCode)), EventsMsgType.Fatal);
                         return false;
                     }
 
-                    LogManager.LogMsg(string.Format("File successfully transfered to scan controller: '{0}'", fileName), EventsMsgType.Informational);
+                    LogManager.LogMsg(string.Format("File successfully transfered to scan controller: '{0}'", fileName), EventsMsgType.Info);
 
                     filesCopied++;
                 }
 
-                LogManager.LogMsg(string.Format("Operation was successful."), EventsMsgType.Informational);
+                LogManager.LogMsg(string.Format("Operation was successful."), EventsMsgType.Info);
 
 
                 // Get new signature file, if anything changed
@@ -604,7 +604,7 @@ namespace StageConfigurationUtility2
                     retCode = (SPK_RC)ScanPackLib.spk_copy_file(ScannerHandle, "Signature.txt", sourceFileDir, controllerName, CopyDirection.HEAD_TO_PC);
                     if (SPK_RC.SUCCESS == retCode)
                     {
-                        LogManager.LogMsg(string.Format("Retrieved new Signature file from scanner."), EventsMsgType.Informational);
+                        LogManager.LogMsg(string.Format("Retrieved new Signature file from scanner."), EventsMsgType.Info);
                     }
                 }
 
@@ -612,7 +612,7 @@ namespace StageConfigurationUtility2
             }
             catch (Exception ex)
             {
-                LogManager.LogMsg(string.Format("Error transferring configuration files from PC folder to scanner's board: {0}", ex.Message), EventsMsgType.Failure);
+                LogManager.LogMsg(string.Format("Error transferring configuration files from PC folder to scanner's board: {0}", ex.Message), EventsMsgType.Fatal);
             }
 
             return result;
@@ -720,7 +720,7 @@ namespace StageConfigurationUtility2
             }
             catch (Exception ex)
             {
-                LogManager.LogMsg(string.Format("Error creating scanner configuration: '{0}'", ex.Message), EventsMsgType.Informational);
+                LogManager.LogMsg(string.Format("Error creating scanner configuration: '{0}'", ex.Message), EventsMsgType.Info);
             }
         }
 
@@ -756,7 +756,7 @@ namespace StageConfigurationUtility2
             }
             catch (Exception ex)
             {
-                LogManager.LogMsg(string.Format("Error updating scanner configuration: '{0}'", ex.Message), EventsMsgType.Error);
+                LogManager.LogMsg(string.Format("Error updating scanner configuration: '{0}'", ex.Message), EventsMsgType.Fatal);
             }
         }
 
@@ -765,7 +765,7 @@ namespace StageConfigurationUtility2
             IpgScannerScanPackErrorEventArgs args = e as IpgScannerScanPackErrorEventArgs;
             if (null != args)
             {
-                LogManager.LogMsg(string.Format("Scanner: '{0}' reports: {1}.", TranslateControllerNameToEmulatorIfControllerIsRunningLocally(args.ScannerName), ((SPK_RC)args.ScanPackError).ToString()), EventsMsgType.Caution);
+                LogManager.LogMsg(string.Format("Scanner: '{0}' reports: {1}.", TranslateControllerNameToEmulatorIfControllerIsRunningLocally(args.ScannerName), ((SPK_RC)args.ScanPackError).ToString()), EventsMsgType.Warning);
             }
         }
 
@@ -785,7 +785,7 @@ namespace StageConfigurationUtility2
 
                     SetWindowTitle();
 
-                    LogManager.LogMsg(string.Format("Scanner '{0}' unlocked.", TranslateControllerNameToEmulatorIfControllerIsRunningLocally(args.ScannerName)), EventsMsgType.Informational);
+                    LogManager.LogMsg(string.Format("Scanner '{0}' unlocked.", TranslateControllerNameToEmulatorIfControllerIsRunningLocally(args.ScannerName)), EventsMsgType.Info);
 
                     _statusMonitorCtrl.StartStopStageStatusMonitor(false);
                     _statusMonitorCtrl.scannerHandle = 0;
@@ -802,7 +802,7 @@ namespace StageConfigurationUtility2
             }
             catch (Exception ex)
             {
-                LogManager.LogMsg(string.Format("Exception caught when scanner has been unlocked: {0}", ex), EventsMsgType.Failure);
+                LogManager.LogMsg(string.Format("Exception caught when scanner has been unlocked: {0}", ex), EventsMsgType.Fatal);
             }
         }
 
@@ -856,19 +856,19 @@ namespace StageConfigurationUtility2
                     SPK_RC result = (SPK_RC)ScanPackLib.SetSpecialMode(7);
                     if (result != SPK_RC.SUCCESS)
                     {
-                        LogManager.LogMsg("SetSpecialMode error", EventsMsgType.Failure);
+                        LogManager.LogMsg("SetSpecialMode error", EventsMsgType.Fatal);
                     }
 
                     SetWindowTitle(TranslateControllerNameToEmulatorIfControllerIsRunningLocally(args.ScannerName));
 
-                    LogManager.LogMsg(string.Format("Scanner '{0}' is locked. Scanner sync domain handle '{1}'", TranslateControllerNameToEmulatorIfControllerIsRunningLocally(args.ScannerName), args.SyncDomainHandle), EventsMsgType.Operational);
+                    LogManager.LogMsg(string.Format("Scanner '{0}' is locked. Scanner sync domain handle '{1}'", TranslateControllerNameToEmulatorIfControllerIsRunningLocally(args.ScannerName), args.SyncDomainHandle), EventsMsgType.Title);
 
-                    LogManager.LogMsg("InitScanner", EventsMsgType.Operational);
+                    LogManager.LogMsg("InitScanner", EventsMsgType.Title);
 
                     result = (SPK_RC)ScanPackLib.InitScanner(ScannerHandle);
                     if (result != SPK_RC.SUCCESS)
                     {
-                        LogManager.LogMsg("InitScanner error", EventsMsgType.Failure);
+                        LogManager.LogMsg("InitScanner error", EventsMsgType.Fatal);
                     }
 
                     EnableDisableOptions(true);
@@ -899,7 +899,7 @@ namespace StageConfigurationUtility2
             }
             catch (Exception ex)
             {
-                LogManager.LogMsg(string.Format("Exception caught as scanner locked: {0}", ex), EventsMsgType.Failure);
+                LogManager.LogMsg(string.Format("Exception caught as scanner locked: {0}", ex), EventsMsgType.Fatal);
             }
         }
 
@@ -944,17 +944,17 @@ namespace StageConfigurationUtility2
         {
             switch (type)
             {
-                case StageType.StageType_A:
+                case StageType.LINEAR_X:
                     return this.stageConfigModelA;
-                case StageType.StageType_B:
+                case StageType.LINEAR_Y:
                     return this.stageConfigModelB;
-                case StageType.StageType_C:
+                case StageType.LINEAR_Z:
                     return this.stageConfigModelC;
-                case StageType.StageType_R:
+                case StageType.ROTARY_Y:
                     return this.stageConfigModelR;
                 // The first rotary model in A, B, C order wins. R is never considered, and null
                 // means none is rotary.
-                case StageType.StageType_Rotary:
+                case StageType.ROTARY_TABLE:
                     // If A is rotary, the model is A
                     if(this.stageConfigModelA.IsRotaryTableConfigurationModel)
                     {
@@ -978,13 +978,13 @@ namespace StageConfigurationUtility2
         {
             switch (type)
             {
-                case StageType.StageType_A:
+                case StageType.LINEAR_X:
                     return this._stageConfigCtrlA;
-                case StageType.StageType_B:
+                case StageType.LINEAR_Y:
                     return this._stageConfigCtrlB;
-                case StageType.StageType_C:
+                case StageType.LINEAR_Z:
                     return _stageConfigCtrlC;
-                case StageType.StageType_R:
+                case StageType.ROTARY_Y:
                     return _stageConfigCtrlR;
                 default:
                     return null;

@@ -212,7 +212,7 @@ namespace StageConfigurationUtility2
                                 // zero rather than stale values.
                                 if (rc != SPK_RC.SPK_SUCCESS)
                                 {
-                                    LogManager.LogMsg("spk_get_stage_position error", EventsMsgType.Error);
+                                    LogManager.LogMsg("spk_get_stage_position error", EventsMsgType.Fatal);
                                 }
 
                                 // Raw counts are multiplied by UnitsPerMeter unless the tests
@@ -236,7 +236,7 @@ namespace StageConfigurationUtility2
                                 // the field shows 0 or 4.
                                 if (rc != SPK_RC.SPK_SUCCESS)
                                 {
-                                    LogManager.LogMsg("spk_get_sync_domain_status error", EventsMsgType.Error);
+                                    LogManager.LogMsg("spk_get_sync_domain_status error", EventsMsgType.Fatal);
                                 }
 
                                 // update the edit field
@@ -250,7 +250,7 @@ namespace StageConfigurationUtility2
                                 // current.
                                 if (rc != SPK_RC.SPK_SUCCESS)
                                 {
-                                    LogManager.LogMsg(string.Format("spk_get_encoder_count error {0}", rc), EventsMsgType.Error);
+                                    LogManager.LogMsg(string.Format("spk_get_encoder_count error {0}", rc), EventsMsgType.Fatal);
                                     ClearEncoderCountFields();
                                 }
                                 else
@@ -262,7 +262,7 @@ namespace StageConfigurationUtility2
                             {
                                 // Exceptions inside the UI delegate are logged so the next tick
                                 // still runs.
-                                LogManager.LogMsg(string.Format("Exception caught in StageStatusMonitorCallback: {0}", ex), EventsMsgType.Error);
+                                LogManager.LogMsg(string.Format("Exception caught in StageStatusMonitorCallback: {0}", ex), EventsMsgType.Fatal);
                             }
                         }
                     );

@@ -178,7 +178,7 @@ namespace StageConfigurationUtility2
         {
             if (this.StageMask == 0)
             {
-                LogManager.LogMsg("To test 'init/clear stage' ScanPack command you need to select a stage already configured!", EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg("To test 'init/clear stage' ScanPack command you need to select a stage already configured!", EventsMsgType.Fatal);
                 return;
             }
 
@@ -188,14 +188,14 @@ namespace StageConfigurationUtility2
                 // Only reached when spk_init_stage returned NO_ERROR, so listeners are told only
                 // about a command the controller accepted. The info message after it says the init
                 // was started, not finished.
-                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.Fatal);
                 return;
             }
 
             // This is have to ask the Scanpack DLL for a status update and notify listeners that the stages has changed!
             this.OnBasicTest(new BasicTestEventArgs());
 
-            LogManager.LogMsg("Init stage started. No Scanpack errors reported!", EventsMsgType.LOGMSG_INFO);
+            LogManager.LogMsg("Init stage started. No Scanpack errors reported!", EventsMsgType.Info);
         }
 
         /// <summary>
@@ -205,7 +205,7 @@ namespace StageConfigurationUtility2
         {
             if (this.StageMask == 0)
             {
-                LogManager.LogMsg("To test 'init/clear stage' ScanPack command you need to select a stage already configured!", EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg("To test 'init/clear stage' ScanPack command you need to select a stage already configured!", EventsMsgType.Fatal);
                 return;
             }
 
@@ -214,14 +214,14 @@ namespace StageConfigurationUtility2
             {
                 // A failed clear returns before OnBasicTest, so listeners are not asked to refresh
                 // after a rejected command.
-                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.Fatal);
                 return;
             }
 
             // This is have to ask the Scanpack DLL for a status update and notify listeners that the stages has changed!
             this.OnBasicTest(new BasicTestEventArgs());
 
-            LogManager.LogMsg("Clear stage count started. No Scanpack errors reported!", EventsMsgType.LOGMSG_INFO);
+            LogManager.LogMsg("Clear stage count started. No Scanpack errors reported!", EventsMsgType.Info);
         }
 
         /// <summary>
@@ -234,7 +234,7 @@ namespace StageConfigurationUtility2
 
             if (this.StageMask == 0)
             {
-                LogManager.LogMsg("To test 'move stage' ScanPack command you need to select at least one stage already configured!", EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg("To test 'move stage' ScanPack command you need to select at least one stage already configured!", EventsMsgType.Fatal);
                 return;
             }
 
@@ -243,7 +243,7 @@ namespace StageConfigurationUtility2
             spk_rc = (SPK_RC)ScanPackLib.spk_turn_off_stage(this.Scanner, 7);
             if (spk_rc != SPK_RC.NO_ERROR)
             {
-                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.Fatal);
                 return;
             }
 
@@ -259,7 +259,7 @@ namespace StageConfigurationUtility2
             }
             catch (Exception exp)
             {
-                LogManager.LogMsg(string.Format("Error parsing move parameters {0}", exp.Message), EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg(string.Format("Error parsing move parameters {0}", exp.Message), EventsMsgType.Fatal);
                 return;
             }
 
@@ -269,11 +269,11 @@ namespace StageConfigurationUtility2
             spk_rc = (SPK_RC)ScanPackLib.spk_move_axis(this.Scanner, stage_id, accel, velocity, (int)position);
             if (spk_rc != SPK_RC.NO_ERROR)
             {
-                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.Fatal);
                 return;
             }
 
-            LogManager.LogMsg("Move stages started. No scanpack errors reported!", EventsMsgType.LOGMSG_INFO);
+            LogManager.LogMsg("Move stages started. No scanpack errors reported!", EventsMsgType.Info);
 
             // This definitely has to ask the Scanpack DLL for a status update and notify listeners that the stages has changed!
             this.OnBasicTest(new BasicTestEventArgs());
@@ -289,7 +289,7 @@ namespace StageConfigurationUtility2
 
             if (this.StageMask == 0)
             {
-                LogManager.LogMsg("To test 'jog stage' ScanPack command you need to select at least one stage already configured!", EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg("To test 'jog stage' ScanPack command you need to select at least one stage already configured!", EventsMsgType.Fatal);
                 return;
             }
 
@@ -298,7 +298,7 @@ namespace StageConfigurationUtility2
             spk_rc = (SPK_RC)ScanPackLib.spk_turn_off_stage(this.Scanner, 7);
             if (spk_rc != SPK_RC.NO_ERROR)
             {
-                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.Fatal);
                 return;
             }
 
@@ -311,7 +311,7 @@ namespace StageConfigurationUtility2
             }
             catch (Exception exp)
             {
-                LogManager.LogMsg(string.Format("Error parsing move parameters {0}", exp.Message), EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg(string.Format("Error parsing move parameters {0}", exp.Message), EventsMsgType.Fatal);
                 return;
             }
 
@@ -321,11 +321,11 @@ namespace StageConfigurationUtility2
 
             if (spk_rc != SPK_RC.NO_ERROR)
             {
-                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.Fatal);
                 return;
             }
 
-            LogManager.LogMsg("Jog axis started. No scanpack errors reported!", EventsMsgType.LOGMSG_INFO);
+            LogManager.LogMsg("Jog axis started. No scanpack errors reported!", EventsMsgType.Info);
 
             // This definitely has to ask the Scanpack DLL for a status update and notify listeners that the stages has changed!
             this.OnBasicTest(new BasicTestEventArgs());
@@ -343,7 +343,7 @@ namespace StageConfigurationUtility2
             }
             catch (Exception exp)
             {
-                LogManager.LogMsg(string.Format("Error calling GetValueInCounts {0}", exp.Message), EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg(string.Format("Error calling GetValueInCounts {0}", exp.Message), EventsMsgType.Fatal);
                 // A parse error is logged and thrown on, so the caller's catch stops the command.
                 throw;
             }
@@ -355,7 +355,7 @@ namespace StageConfigurationUtility2
             SPK_RC spk_rc = (SPK_RC)ScanPackLib.spk_turn_off_stage(this.Scanner, 7);
             if (spk_rc != SPK_RC.NO_ERROR)
             {
-                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.Fatal);
                 return;
             }
 
@@ -375,7 +375,7 @@ namespace StageConfigurationUtility2
             SPK_RC spk_rc = (SPK_RC)ScanPackLib.HomeOrclearStages(this.Scanner, mask);
             if (spk_rc != SPK_RC.NO_ERROR)
             {
-                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.Fatal);
                 return;
             }
         }
@@ -404,7 +404,7 @@ namespace StageConfigurationUtility2
             }
             catch (Exception exp)
             {
-                LogManager.LogMsg(string.Format("Error parsing move parameters {0}", exp.Message), EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg(string.Format("Error parsing move parameters {0}", exp.Message), EventsMsgType.Fatal);
                 return;
             }
 
@@ -413,7 +413,7 @@ namespace StageConfigurationUtility2
             SPK_RC spk_rc = (SPK_RC)ScanPackLib.spk_move_stage(this.Scanner, accel, velocity, ref position);
             if (spk_rc != SPK_RC.NO_ERROR)
             {
-                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.Fatal);
                 return;
             }
         }
@@ -440,7 +440,7 @@ namespace StageConfigurationUtility2
             }
             catch (Exception exp)
             {
-                LogManager.LogMsg(string.Format("Error calling GetValueInMeters {0}",exp.Message), EventsMsgType.LOGMSG_ERROR);
+                LogManager.LogMsg(string.Format("Error calling GetValueInMeters {0}",exp.Message), EventsMsgType.Fatal);
                 throw;
             }
         }
@@ -449,22 +449,22 @@ namespace StageConfigurationUtility2
 
         private void rdLinearX_CheckedChanged(object sender, EventArgs e)
         {
-            StageSelectChanged(sender, e, StageType.ST_X_STAGE);
+            StageSelectChanged(sender, e, StageType.LINEAR_X);
         }
 
         private void rdLinearY_CheckedChanged(object sender, EventArgs e)
         {
-            StageSelectChanged(sender, e, StageType.ST_Y_STAGE);
+            StageSelectChanged(sender, e, StageType.LINEAR_Y);
         }
 
         private void rdLinearZ_CheckedChanged(object sender, EventArgs e)
         {
-            StageSelectChanged(sender, e, StageType.ST_Z_STAGE);
+            StageSelectChanged(sender, e, StageType.LINEAR_Z);
         }
 
         private void rdRotaryY_CheckedChanged(object sender, EventArgs e)
         {
-            StageSelectChanged(sender, e, StageType.ST_ROTARY_STAGE);
+            StageSelectChanged(sender, e, StageType.ROTARY_Y);
         }
 
         /// <summary>
@@ -490,27 +490,27 @@ namespace StageConfigurationUtility2
             // below tells them apart on the controller.
             switch (stage_type)
             {
-                case StageType.ST_Y_STAGE:
+                case StageType.LINEAR_Y:
                     // The Y Axis is a linear, offset connected to the Stepper RS485!
                     stage_mask = 2;
-                    stage_axis_id = StageAxisId.Y_AXIS;
+                    stage_axis_id = StageAxisId.STAGE_B;
                     break;
-                case StageType.ST_ROTARY_STAGE:
+                case StageType.ROTARY_Y:
                     // The Rotary is a linear, offset connected to the Stepper RS485!
                     stage_mask = 2;
-                    stage_axis_id = StageAxisId.Y_AXIS;
+                    stage_axis_id = StageAxisId.STAGE_B;
                     rotary_configured = true;
                     break;
-                case StageType.ST_Z_STAGE:
+                case StageType.LINEAR_Z:
                     // The Z Axis is a Linear, Offset, AS5030 encoder (part of analog board...)
                     stage_mask = 4;
-                    stage_axis_id = StageAxisId.Z_AXIS;
+                    stage_axis_id = StageAxisId.STAGE_C;
                     break;
-                case StageType.ST_X_STAGE:
+                case StageType.LINEAR_X:
                 default:
                     // The X Axis is a Linear, Offset, AS5030 encoder (part of analog board...)
                     stage_mask = 1;
-                    stage_axis_id = StageAxisId.X_AXIS;
+                    stage_axis_id = StageAxisId.STAGE_A;
                     break;
             }
 
@@ -524,7 +524,7 @@ namespace StageConfigurationUtility2
                 this.StageMask |= stage_mask;
 
                 // Configure the Y-Axis as a linear or rotary axis
-                if (stage_type == StageType.ST_Y_STAGE || stage_type == StageType.ST_ROTARY_STAGE)
+                if (stage_type == StageType.LINEAR_Y || stage_type == StageType.ROTARY_Y)
                 {
                     // Configure on controller..
                     SPK_RC spk_rc = (SPK_RC)ScanPackLib.GetRotaryConfig( this.Scanner, ref rotary_config);
@@ -538,7 +538,7 @@ namespace StageConfigurationUtility2
                     }
                     if (spk_rc != SPK_RC.NO_ERROR)
                     {
-                        LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.LOGMSG_ERROR);
+                        LogManager.LogMsg(this.ScanPackFailedMessage(spk_rc), EventsMsgType.Fatal);
                     }
                 }
 
@@ -549,16 +549,16 @@ namespace StageConfigurationUtility2
                 {
                     switch (stage_axis_id)
                     {
-                        case StageAxisId.Y_AXIS:
+                        case StageAxisId.STAGE_B:
                             // CountsPerMeter is the reciprocal of the axis's diagonal transform
                             // term, with the sign dropped so that counts per meter is always
                             // positive. Example: Yy = -0.00001 gives 100000.
                             this.CountsPerMeter = Math.Abs(1.0F / xform.Yy);
                             break;
-                        case StageAxisId.Z_AXIS:
+                        case StageAxisId.STAGE_C:
                             this.CountsPerMeter = Math.Abs(1.0F / xform.Zz);
                             break;
-                        case StageAxisId.X_AXIS:
+                        case StageAxisId.STAGE_A:
                         default:
                             this.CountsPerMeter = Math.Abs(1.0F / xform.Xx);
                             break;
@@ -572,7 +572,7 @@ namespace StageConfigurationUtility2
                 }
                 else
                 {
-                    LogManager.LogMsg(string.Format("Error calling spk_get_stage_2_world_xform"), EventsMsgType.LOGMSG_ERROR);
+                    LogManager.LogMsg(string.Format("Error calling spk_get_stage_2_world_xform"), EventsMsgType.Fatal);
                 }
 
 
@@ -591,7 +591,7 @@ namespace StageConfigurationUtility2
                 }
                 else
                 {
-                    LogManager.LogMsg(string.Format("Error calling spk_get_stage_parameters"), EventsMsgType.LOGMSG_ERROR);
+                    LogManager.LogMsg(string.Format("Error calling spk_get_stage_parameters"), EventsMsgType.Fatal);
                 }
             }
             else
@@ -731,7 +731,7 @@ namespace StageConfigurationUtility2
                 {
                     // A box that does not parse keeps its text, and the other boxes are still
                     // converted.
-                    LogManager.LogMsg(string.Format("Error parsing movement parameter {0}", exp.Message), EventsMsgType.LOGMSG_ERROR);
+                    LogManager.LogMsg(string.Format("Error parsing movement parameter {0}", exp.Message), EventsMsgType.Fatal);
                 }
             }
         }
@@ -762,7 +762,7 @@ namespace StageConfigurationUtility2
                     label_units = move_type == MovementType.MOVE_ALL ? "m" : "c";
                     break;
                 default:
-                    LogManager.LogMsg(string.Format("Error:  illegal units code"), EventsMsgType.LOGMSG_ERROR);
+                    LogManager.LogMsg(string.Format("Error:  illegal units code"), EventsMsgType.Fatal);
                     label_units = "?";
                     break;
             }

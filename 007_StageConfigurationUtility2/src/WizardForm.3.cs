@@ -156,7 +156,7 @@ namespace StageConfigurationUtility2
             }
             catch (Exception ex)
             {
-                LogManager.LogMsg(string.Format("Exception caught backing up the configuration files: {0}", ex), EventsMsgType.ERROR);
+                LogManager.LogMsg(string.Format("Exception caught backing up the configuration files: {0}", ex), EventsMsgType.Fatal);
                 // A failed backup leaves the folder null, so a cancel then skips the restore
                 // instead of restoring an incomplete backup.
                 backedupFolder = null;//Just in case....
@@ -174,7 +174,7 @@ namespace StageConfigurationUtility2
                 }
                 catch (Exception ex)
                 {
-                    LogManager.LogMsg(string.Format("Exception caught restoring the configuration files from {0}: {1}", backedupFolder, ex), EventsMsgType.ERROR);
+                    LogManager.LogMsg(string.Format("Exception caught restoring the configuration files from {0}: {1}", backedupFolder, ex), EventsMsgType.Fatal);
                 }
             }
         }

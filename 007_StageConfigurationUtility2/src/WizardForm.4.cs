@@ -184,7 +184,7 @@ namespace StageConfigurationUtility2
             catch (System.Exception ex)
             {
                 LogManager.LogMsg(String.Format("Error parsing stage input data: '{0}'", 
-                    ex.Message), EventsMsgType.Error);
+                    ex.Message), EventsMsgType.Fatal);
                 return RC.ERROR;
             }
         }
@@ -268,7 +268,7 @@ namespace StageConfigurationUtility2
             }
             catch (System.Exception ex)
             {
-                LogManager.LogMsg(String.Format("Error parsing stage input data: '{0}'", ex.Message), EventsMsgType.Error);
+                LogManager.LogMsg(String.Format("Error parsing stage input data: '{0}'", ex.Message), EventsMsgType.Fatal);
             }
             // This reverses the save formula, where VelocityMax = speedScale ×
             // countsPerRevolution. Zero counts with zero velocity give NaN, which fails both
@@ -435,13 +435,13 @@ namespace StageConfigurationUtility2
 
                 switch (this.LinearStagePage.ParentPage.StageType)
                 {
-                    case StageType.XAxis:
+                    case StageType.LINEAR_X:
                         this.LinearStagePage.Text = @"Linear X Axis (Stage A)";
                         break;
-                    case StageType.YAxis:
+                    case StageType.LINEAR_Y:
                         this.LinearStagePage.Text = @"Linear Y Axis (Stage B)";
                         break;
-                    case StageType.ZAxis:
+                    case StageType.LINEAR_Z:
                         this.LinearStagePage.Text = @"Linear Z Axis (Stage C)";
                         break;
                 }
@@ -453,7 +453,7 @@ namespace StageConfigurationUtility2
             }
             catch (System.Exception ex)
             {
-                LogManager.LogMsg(String.Format("Error parsing stage input data: '{0}'", ex.Message), EventsMsgType.Error);
+                LogManager.LogMsg(String.Format("Error parsing stage input data: '{0}'", ex.Message), EventsMsgType.Fatal);
                 // On a failure here, the rest of the page, including the home sensor state, is
                 // left as it was.
                 return;
@@ -674,9 +674,9 @@ namespace StageConfigurationUtility2
                     // The two gate bits depend on which stage is being saved, so the same form can
                     // write different flags for the Y and Z pages.
                     SetStageConfig(model, STAGE_CONFIG.LASER_PULSE_WIDTH_GATE,
-                        ((this.PageList.CurrentStage() == StageType.YAxis) && this.checkRotaryY.Checked)); //if current stage is YAxis, use gate pulse width only for SlaveRotary (can be no Rotary too)
+                        ((this.PageList.CurrentStage() == StageType.LINEAR_Y) && this.checkRotaryY.Checked)); //if current stage is YAxis, use gate pulse width only for SlaveRotary (can be no Rotary too)
                     SetStageConfig(model, STAGE_CONFIG.LASER_PULSE_WIDTH_GATE_FROM_SLAVE_ROTARY,
-                        (this.PageList.CurrentStage() == StageType.ZAxis)); //if current stage is ZAxis, use gate pulse width only from SlaveRotary
+                        (this.PageList.CurrentStage() == StageType.LINEAR_Z)); //if current stage is ZAxis, use gate pulse width only from SlaveRotary
                 }
                 else //interp master as not controlling axis
                 {
@@ -759,7 +759,7 @@ namespace StageConfigurationUtility2
             }
             catch (System.Exception ex)
             {
-                LogManager.LogMsg(String.Format("Error parsing stage input data: '{0}'", ex.Message), EventsMsgType.Error);
+                LogManager.LogMsg(String.Format("Error parsing stage input data: '{0}'", ex.Message), EventsMsgType.Fatal);
                 return RC.ERROR;
             }
             return RC.OK;

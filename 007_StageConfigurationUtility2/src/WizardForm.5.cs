@@ -101,15 +101,15 @@ namespace StageConfigurationUtility2
                 return;
             switch (ConveyorPage.ParentPage.StageType)
             {
-                case StageType.StageA:           // X Axis
+                case StageType.LINEAR_X:           // X Axis
                     ConveyorPage.Text = @"Conveyor X Axis (Stage A)";
                     break;
                 // Each case sets only the page title; a StageType outside A, B and C leaves the
                 // previous title in place.
-                case StageType.StageB:           // Y Axis
+                case StageType.LINEAR_Y:           // Y Axis
                     ConveyorPage.Text = @"Conveyor Y Axis (Stage B)";
                     break;
-                case StageType.StageC:           // Z Axis
+                case StageType.LINEAR_Z:           // Z Axis
                     ConveyorPage.Text = @"Conveyor Z Axis (Stage C)";
                     break;
             }
@@ -148,7 +148,7 @@ namespace StageConfigurationUtility2
             }
             catch (Exception ex)
             {
-                LogMsg(Format("Error parsing stage input data: '{0}'", ex.Message), EventsMsgType.Error);
+                LogMsg(Format("Error parsing stage input data: '{0}'", ex.Message), EventsMsgType.Fatal);
             }
             SetConveyorPageLabelTexts();
         }
@@ -186,7 +186,7 @@ namespace StageConfigurationUtility2
         }
 
         /// <summary>
-        /// Validation runs first and returns RC.error before anything is written. The model is
+        /// Validation runs first and returns RC.ERROR before anything is written. The model is
         /// changed only after every active input has parsed and passed its range check. Inputs on
         /// the disabled side of each choice are left unparsed and stay 0.
         /// </summary>
@@ -204,12 +204,12 @@ namespace StageConfigurationUtility2
                     if (!float.TryParse(textBoxConveyorCountsPerLength.Text, out countsPerLength))
                     {
                         MessageBox.Show(labelConveyorCountsPerLength.Text + @" cannot be parsed", @"User Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return (RC.error);
+                        return (RC.ERROR);
                     }
                     if (countsPerLength <= 0)
                     {
                         MessageBox.Show(labelConveyorCountsPerLength.Text + @" must be greater than zero", @"User Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return (RC.error);
+                        return (RC.ERROR);
                     }
                 }
                 else
@@ -217,12 +217,12 @@ namespace StageConfigurationUtility2
                     if (!float.TryParse(textBoxConveyorVelocity.Text, out velocity))
                     {
                         MessageBox.Show(labelConveyorVelocity.Text + @" cannot be parsed", @"User Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return (RC.error);
+                        return (RC.ERROR);
                     }
                     if (velocity <= 0)
                     {
                         MessageBox.Show(labelConveyorVelocity.Text + @" must be greater than zero", @"User Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return (RC.error);
+                        return (RC.ERROR);
                     }
                 }
 
@@ -231,7 +231,7 @@ namespace StageConfigurationUtility2
                     if (!float.TryParse(textBoxTargetToScanHead.Text, out sensorToOrigin))
                     {
                         MessageBox.Show(labelTargetToScanHead.Text + @" cannot be parsed", @"User Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return (RC.error);
+                        return (RC.ERROR);
                     }
                     // Zero is accepted for the sensor distance, because it places the sensor at
                     // the origin. The other inputs must be greater than zero.
@@ -239,7 +239,7 @@ namespace StageConfigurationUtility2
                     {
                         MessageBox.Show(labelTargetToScanHead.Text + @" must be greater than or equal to zero",
                             @"User Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return (RC.error);
+                        return (RC.ERROR);
                     }
                 }
                 else
@@ -247,13 +247,13 @@ namespace StageConfigurationUtility2
                     if (!float.TryParse(textBoxAutoTriggerDistance.Text, out autoTriggerDistance))
                     {
                         MessageBox.Show(labelAutoTriggerDistance.Text + @" cannot be parsed", @"User Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return (RC.error);
+                        return (RC.ERROR);
                     }
                     if (autoTriggerDistance <= 0)
                     {
                         MessageBox.Show(labelAutoTriggerDistance.Text + @" must be greater than zero",
                             @"User Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return (RC.error);
+                        return (RC.ERROR);
                     }
                 }
             }
@@ -261,8 +261,8 @@ namespace StageConfigurationUtility2
             {
                 string message = Format("Error parsing conveyor input data: '{0}'", ex.Message);
                 MessageBox.Show(message, @"User Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                LogMsg(message, EventsMsgType.Error);
-                return (RC.error);
+                LogMsg(message, EventsMsgType.Fatal);
+                return (RC.ERROR);
             }
 
             try
@@ -283,15 +283,15 @@ namespace StageConfigurationUtility2
                 var distanceAcrossField = 0F;
                 switch (PageList.CurrentStage())
                 {
-                    case StageType.StageA:           // X Axis
+                    case StageType.LINEAR_X:           // X Axis
                         // The field span is taken as an absolute value because End may be less
                         // than Start. It is divided by MetersPerUserUnit to get user units.
                         distanceAcrossField = Math.Abs(field_size.End.x - field_size.Start.x) / MetersPerUserUnit;
                         break;
-                    case StageType.StageB:           // Y Axis
+                    case StageType.LINEAR_Y:           // Y Axis
                         distanceAcrossField = Math.Abs(field_size.End.y - field_size.Start.y) / MetersPerUserUnit;
                         break;
-                    case StageType.StageC:           // Z Axis
+                    case StageType.LINEAR_Z:           // Z Axis
                         distanceAcrossField = Math.Abs(field_size.End.z - field_size.Start.z) / MetersPerUserUnit;
                         break;
                 }
@@ -408,14 +408,14 @@ namespace StageConfigurationUtility2
                     model.SensorToOrigin = 0.0f;
                 }
 
-                return (RC.good);
+                return (RC.OK);
             }
             catch (Exception ex)
             {
                 string message = string.Format("ConveyorPage_SaveGuiChangesToModel error: '{0}'", ex.Message);
                 MessageBox.Show(message, @"User Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                LogMsg(message, EventsMsgType.Error);
-                return (RC.error);
+                LogMsg(message, EventsMsgType.Fatal);
+                return (RC.ERROR);
             }
         }
 
@@ -572,7 +572,7 @@ namespace StageConfigurationUtility2
                     (uint)GetCurrentAxisId());
                 if (rc != SPK_RC.SPK_RC_OK)
                 {
-                    LogMsg(@"spk_clear_stage_count error", EventsMsgType.Error);
+                    LogMsg(@"spk_clear_stage_count error", EventsMsgType.Fatal);
                 }
 
                 _stop = new AutoResetEvent(false);
@@ -622,14 +622,14 @@ namespace StageConfigurationUtility2
                                 ref world_position_now);
                             if (rc != SPK_RC.SPK_RC_OK)
                             {
-                                LogMsg(@"spk_get_stage_position error", EventsMsgType.Error);
+                                LogMsg(@"spk_get_stage_position error", EventsMsgType.Fatal);
                             }
 
                             var temp = 0.0f;
                             var exceedStopBandInSingleSegment = false;
                             switch (em.current_stage_type)
                             {
-                                case StageType.StageA:           // X Axis
+                                case StageType.LINEAR_X:           // X Axis
                                     // A position equal to the previous sample is treated as 0,
                                     // which shows "Not moving". Only the sign of a changing
                                     // position is used to judge direction. For example, a previous
@@ -643,12 +643,12 @@ namespace StageConfigurationUtility2
                                     if (Math.Abs(world_position_now.x) > 0.1)
                                         exceedStopBandInSingleSegment = true;
                                     break;
-                                case StageType.StageB:           // Y Axis
+                                case StageType.LINEAR_Y:           // Y Axis
                                     temp = (world_position_now.y == em.world_position_prev.y) ? 0.0f : world_position_now.y;
                                     if (Math.Abs(world_position_now.y) > 0.1)
                                         exceedStopBandInSingleSegment = true;
                                     break;
-                                case StageType.StageC:           // Z Axis
+                                case StageType.LINEAR_Z:           // Z Axis
                                     temp = (world_position_now.z == em.world_position_prev.z) ? 0.0f : world_position_now.z;
                                     if (Math.Abs(world_position_now.z) > 0.1)
                                         exceedStopBandInSingleSegment = true;
@@ -662,7 +662,7 @@ namespace StageConfigurationUtility2
                                 rc = (SPK_RC)spk_clear_stage_count(MainForm.stageScannerCoordinationModel.sdh, 7);
                                 if (rc != SPK_RC.SPK_RC_OK)
                                 {
-                                    LogMsg(@"spk_clear_stage_count error", EventsMsgType.Error);
+                                    LogMsg(@"spk_clear_stage_count error", EventsMsgType.Fatal);
                                 }
                                 world_position_now = new Point_3d_type { x = 0, y = 0, z = 0 };
                             }

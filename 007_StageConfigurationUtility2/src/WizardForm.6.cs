@@ -66,20 +66,20 @@ namespace StageConfigurationUtility2
                 MainForm.UpdateScannerConfigurationFolderOnLinux();
                 MainForm.UpdateScannerConfigurationFromXmlFiles();
                 MainForm._stageBasicTestsCtrl.ClearSelectedStages(); // Causes refresh of debug dump display
-                LogManager.LogMsg("InitScanner", EventsMsgType.Operational);
+                LogManager.LogMsg("InitScanner", EventsMsgType.Title);
                 SPK_RC rc;
                 rc = ScanPackLib.InitScanner(this.MainForm.stageScannerCoordinationModel.sdh);
                 // A failed restart is only logged, and the wizard still finishes.
                 if (rc != SPK_RC.SPK_E_OK)
                 {
-                    LogManager.LogMsg("InitScanner error", EventsMsgType.Error);
+                    LogManager.LogMsg("InitScanner error", EventsMsgType.Fatal);
                 }
 
                 Unsubscribe();
             }
             catch (Exception exc)
             {
-                LogManager.LogMsg(string.Format("Exception caught in FinishPage_Commit handler: {0}", exc), EventsMsgType.Error);
+                LogManager.LogMsg(string.Format("Exception caught in FinishPage_Commit handler: {0}", exc), EventsMsgType.Fatal);
             }
             finally
             {
@@ -135,7 +135,7 @@ namespace StageConfigurationUtility2
                     StageConfigModel stageConfigModel = model as StageConfigModel;
                     if (stageConfigModel == null)
                     {
-                        LogManager.LogMsg("Error creating stage parameters configuration file!", EventsMsgType.Error);
+                        LogManager.LogMsg("Error creating stage parameters configuration file!", EventsMsgType.Fatal);
                         return;
                     }
 
@@ -212,7 +212,7 @@ namespace StageConfigurationUtility2
 
                     switch (stageConfigModel.stageType)
                     {
-                        case (StageType.X):
+                        case (StageType.LINEAR_X):
                             if (metersPerCountScale != 0)
                             {
                                 // The model field and its XML element are written together so the
@@ -229,7 +229,7 @@ namespace StageConfigurationUtility2
                             MainForm.stageTransformModel.xelStage2World.Elements("Dx").FirstOrDefault().Value = sensorToOrigin.ToString();
                             break;
 
-                        case (StageType.Y):
+                        case (StageType.LINEAR_Y):
                             if (metersPerCountScale != 0)
                             {
                                 MainForm.stageTransformModel.Stage2World.Yy = metersPerCountScale;
@@ -244,7 +244,7 @@ namespace StageConfigurationUtility2
                             MainForm.stageTransformModel.xelStage2World.Elements("Dy").FirstOrDefault().Value = sensorToOrigin.ToString();
                             break;
 
-                        case (StageType.Z):
+                        case (StageType.LINEAR_Z):
                             if (metersPerCountScale != 0)
                             {
                                 MainForm.stageTransformModel.Stage2World.Zz = metersPerCountScale;
@@ -378,15 +378,15 @@ namespace StageConfigurationUtility2
         {
             switch (PageList.CurrentStage())
             {
-                case (StageType.X):
-                    return (StageAxisId.X_AXIS);
-                case (StageType.Y):
-                    return (StageAxisId.Y_AXIS);
-                case (StageType.Z):
-                    return (StageAxisId.Z_AXIS);
+                case (StageType.LINEAR_X):
+                    return (StageAxisId.STAGE_A);
+                case (StageType.LINEAR_Y):
+                    return (StageAxisId.STAGE_B);
+                case (StageType.LINEAR_Z):
+                    return (StageAxisId.STAGE_C);
                 // Any stage other than Y or Z maps to the X axis.
                 default:
-                    return (StageAxisId.X_AXIS);
+                    return (StageAxisId.STAGE_A);
             }
         }
 
@@ -447,12 +447,12 @@ namespace StageConfigurationUtility2
                     rc = ScanPackLib.InitScanner(this.MainForm.stageScannerCoordinationModel.sdh);
                     if (rc != SPK_RC.SPK_E_OK)
                     {
-                        LogManager.LogMsg("InitScanner error - IndexOffsetWizardFlags.", EventsMsgType.Error);
+                        LogManager.LogMsg("InitScanner error - IndexOffsetWizardFlags.", EventsMsgType.Fatal);
                     }
                 }
                 else
                 {
-                    LogManager.LogMsg("Save Single Stage Configuration Failed - FetchCurrentStageConfigModel returned null.", EventsMsgType.Error);
+                    LogManager.LogMsg("Save Single Stage Configuration Failed - FetchCurrentStageConfigModel returned null.", EventsMsgType.Fatal);
                 }
             }
         }
@@ -474,7 +474,7 @@ namespace StageConfigurationUtility2
                     rc = ScanPackLib.InitScanner(this.MainForm.stageScannerCoordinationModel.sdh);
                     if (rc != SPK_RC.SPK_E_OK)
                     {
-                        LogManager.LogMsg("InitScanner error - IndexOffsetWizardFlags", EventsMsgType.Error);
+                        LogManager.LogMsg("InitScanner error - IndexOffsetWizardFlags", EventsMsgType.Fatal);
                     }
                 }
             }
@@ -506,7 +506,7 @@ namespace StageConfigurationUtility2
                     rc = ScanPackLib.InitScanner(this.MainForm.stageScannerCoordinationModel.sdh);
                     if (rc != SPK_RC.SPK_E_OK)
                     {
-                        LogManager.LogMsg("InitScanner error - Saving InvertEncoderCountDirection", EventsMsgType.Error);
+                        LogManager.LogMsg("InitScanner error - Saving InvertEncoderCountDirection", EventsMsgType.Fatal);
                     }
                 }
             }

@@ -178,7 +178,7 @@ namespace StageScannerCoordinationControl
                 }
                 if (error != null)
                 {
-                    LogManager.LogMsg(error, EventsMsgType.Error);
+                    LogManager.LogMsg(error, EventsMsgType.Fatal);
                     if (this.IsHandleCreated)
                         MessageBox.Show(error, "In view", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return RC.ERROR;
@@ -221,7 +221,7 @@ namespace StageScannerCoordinationControl
             }
             catch (Exception ex)
             {
-                LogManager.LogMsg(string.Format("Error applying the coordination parameters: {0}", ex.Message), EventsMsgType.Error);
+                LogManager.LogMsg(string.Format("Error applying the coordination parameters: {0}", ex.Message), EventsMsgType.Fatal);
             }
             RefreshCoordination();
         }

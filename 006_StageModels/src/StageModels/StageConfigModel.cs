@@ -46,7 +46,7 @@ namespace StageModels
 
         public StageConfigModel(String name, StageAxisId id, StageType type, ViewModelStageTransform viewModelStageTransform = null) : base(viewModelStageTransform)
         {
-            LogManager.LogMsg(String.Format("Create model: StageConfig{0}", name), EventsMsgType.Debug);
+            LogManager.LogMsg(String.Format("Create model: StageConfig{0}", name), EventsMsgType.Info);
             stageName = name;
             stageId = id;
             stageType = type;
@@ -89,7 +89,7 @@ namespace StageModels
                     PathToStageParams = Path.Combine(PathToStageParams, XmlConfigHelper.stageParamsRXmlConfigFile);
                 else
                 {
-                    LogManager.LogMsg(String.Format("Wrong stage id: '{0}'", stageName), EventsMsgType.Error);
+                    LogManager.LogMsg(String.Format("Wrong stage id: '{0}'", stageName), EventsMsgType.Fatal);
                     return;
                 }
                 StageParams = new Stage_params_type();
@@ -103,9 +103,9 @@ namespace StageModels
                     StageParams.Config |= 2;  // single-ended
                     xmlData = new XElement("Data", new XAttribute("rev", "0.0"), new XAttribute("type", "StageParameters"));
                     if ((ViewModelStageTransform?.IsEnabled ?? false)
-                        && ((ViewModelStageTransform.IsEnabledAxisX && stageId == StageAxisId.StageX)
-                        || (ViewModelStageTransform.IsEnabledAxisY && stageId == StageAxisId.StageY)
-                        || (ViewModelStageTransform.IsEnabledAxisZ && stageId == StageAxisId.StageZ)))
+                        && ((ViewModelStageTransform.IsEnabledAxisX && stageId == StageAxisId.STAGE_A)
+                        || (ViewModelStageTransform.IsEnabledAxisY && stageId == StageAxisId.STAGE_B)
+                        || (ViewModelStageTransform.IsEnabledAxisZ && stageId == StageAxisId.STAGE_C)))
                     {
                         // Only IndexOffset is reset here; the other rotary table settings keep
                         // their current values.
@@ -133,7 +133,7 @@ namespace StageModels
                 // A parse failure returns with StageParams still at its fresh default values.
                 if (xmlData == null)
                 {
-                    LogManager.LogMsg(String.Format("Error parsing XML configuration from {0}", PathToStageParams), EventsMsgType.Error);
+                    LogManager.LogMsg(String.Format("Error parsing XML configuration from {0}", PathToStageParams), EventsMsgType.Fatal);
                     return;
                 }
                 try
@@ -150,9 +150,9 @@ namespace StageModels
                     // disabled transform still receives the axis settings.
                     if (ViewModelStageTransform != null)
                     {
-                        if ((ViewModelStageTransform.IsEnabledAxisX && stageId == StageAxisId.StageX)
-                            || (ViewModelStageTransform.IsEnabledAxisY && stageId == StageAxisId.StageY)
-                            || (ViewModelStageTransform.IsEnabledAxisZ && stageId == StageAxisId.StageZ))
+                        if ((ViewModelStageTransform.IsEnabledAxisX && stageId == StageAxisId.STAGE_A)
+                            || (ViewModelStageTransform.IsEnabledAxisY && stageId == StageAxisId.STAGE_B)
+                            || (ViewModelStageTransform.IsEnabledAxisZ && stageId == StageAxisId.STAGE_C))
                         {
                             var rotaryTableSettings = ViewModelStageTransform.ViewModelRotaryTableSettings;
                             rotaryTableSettings.IndexOffset = StageParams.IndexOffset;
@@ -221,7 +221,7 @@ namespace StageModels
                 }
                 catch (Exception ex)
                 {
-                    LogManager.LogMsg(String.Format("Error parsing XML configuration from {0} Exception Caught: {1}", PathToStageParams, ex), EventsMsgType.Error);
+                    LogManager.LogMsg(String.Format("Error parsing XML configuration from {0} Exception Caught: {1}", PathToStageParams, ex), EventsMsgType.Fatal);
                 }
             }
         }
@@ -237,9 +237,9 @@ namespace StageModels
                 // and cancels the save.
                 xmlData.Elements("Stage_params_type").FirstOrDefault().ReplaceWith(xelStageParams);
                 if ((ViewModelStageTransform?.IsEnabled ?? false)
-                    && ((ViewModelStageTransform.IsEnabledAxisX && stageId == StageAxisId.StageX)
-                    || (ViewModelStageTransform.IsEnabledAxisY && stageId == StageAxisId.StageY)
-                    || (ViewModelStageTransform.IsEnabledAxisZ && stageId == StageAxisId.StageZ)))
+                    && ((ViewModelStageTransform.IsEnabledAxisX && stageId == StageAxisId.STAGE_A)
+                    || (ViewModelStageTransform.IsEnabledAxisY && stageId == StageAxisId.STAGE_B)
+                    || (ViewModelStageTransform.IsEnabledAxisZ && stageId == StageAxisId.STAGE_C)))
                 {
                     var rotaryTableSettings = ViewModelStageTransform.ViewModelRotaryTableSettings;
                     // Starts from the stored parameters so that only values changed by the wizard
@@ -290,10 +290,10 @@ namespace StageModels
                 xmlData.Elements("ConveyorMovesForward").FirstOrDefault().ReplaceWith(xel);
 
                 if (XmlConfigHelper.SaveXmlConfiguration(PathToStageParams, xmlData))
-                    LogManager.LogMsg(String.Format("File updated: '{0}'", PathToStageParams), EventsMsgType.Debug);
+                    LogManager.LogMsg(String.Format("File updated: '{0}'", PathToStageParams), EventsMsgType.Info);
                 else
                 {
-                    LogManager.LogMsg(String.Format("Error while saving Stage parameters in '{0}'", PathToStageParams), EventsMsgType.Error);
+                    LogManager.LogMsg(String.Format("Error while saving Stage parameters in '{0}'", PathToStageParams), EventsMsgType.Fatal);
                     return;
                 }
                 // Reloading updates the model and view model from the file that was just written.
@@ -301,7 +301,7 @@ namespace StageModels
             }
             catch (Exception ex)
             {
-                LogManager.LogMsg(String.Format("Error while saving Stage parameters in '{0}': {1}", PathToStageParams, ex.Message), EventsMsgType.Error);
+                LogManager.LogMsg(String.Format("Error while saving Stage parameters in '{0}': {1}", PathToStageParams, ex.Message), EventsMsgType.Fatal);
             }
         }
 

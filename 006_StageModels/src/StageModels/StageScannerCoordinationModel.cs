@@ -35,7 +35,7 @@ namespace StageModels
 
         public StageScannerCoordinationModel(StageTransformModel stageTransformModel) : base(stageTransformModel.ViewModelStageTransform)
         {
-            LogManager.LogMsg("Create model: StageScannerCoordination", EventsMsgType.Debug);
+            LogManager.LogMsg("Create model: StageScannerCoordination", EventsMsgType.Info);
         }
 
         private static XElement LineSegmentToXElement(Linesegment_type segment, string name)
@@ -72,7 +72,7 @@ namespace StageModels
                 xmlData = XmlConfigHelper.XElementFromXmlConfigurationFile(PathToCoordinationParams);
                 if (xmlData == null)
                 {
-                    LogManager.LogMsg(String.Format("Error parsing XML configuration from {0}", PathToCoordinationParams), EventsMsgType.Error);
+                    LogManager.LogMsg(String.Format("Error parsing XML configuration from {0}", PathToCoordinationParams), EventsMsgType.Fatal);
                     return;
                 }
                 try
@@ -92,7 +92,7 @@ namespace StageModels
                 }
                 catch (Exception ex)
                 {
-                    LogManager.LogMsg(String.Format("Error parsing XML configuration from {0} Exception Caught: {1}", PathToCoordinationParams, ex), EventsMsgType.Error);
+                    LogManager.LogMsg(String.Format("Error parsing XML configuration from {0} Exception Caught: {1}", PathToCoordinationParams, ex), EventsMsgType.Fatal);
                 }
             }
         }
@@ -126,17 +126,17 @@ namespace StageModels
                 xmlData.UpdateXmlData(InViewHystElementName, xelInViewHyst);
 
                 if (XmlConfigHelper.SaveXmlConfiguration(PathToCoordinationParams, xmlData))
-                    LogManager.LogMsg(String.Format("File updated: '{0}'", PathToCoordinationParams), EventsMsgType.Debug);
+                    LogManager.LogMsg(String.Format("File updated: '{0}'", PathToCoordinationParams), EventsMsgType.Info);
                 else
                 {
-                    LogManager.LogMsg(String.Format("Error while saving Coordination parameters in '{0}'", PathToCoordinationParams), EventsMsgType.Error);
+                    LogManager.LogMsg(String.Format("Error while saving Coordination parameters in '{0}'", PathToCoordinationParams), EventsMsgType.Fatal);
                     return;
                 }
                 XmlFileToModelData();
             }
             catch (Exception ex)
             {
-                LogManager.LogMsg(String.Format("Error while saving Coordination parameters: {0}", ex.Message), EventsMsgType.Error);
+                LogManager.LogMsg(String.Format("Error while saving Coordination parameters: {0}", ex.Message), EventsMsgType.Fatal);
             }
         }
 

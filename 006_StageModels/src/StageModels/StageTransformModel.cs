@@ -33,7 +33,7 @@ namespace StageModels
 
         public StageTransformModel(ViewModelStageTransform viewModelStageTransform) : base(viewModelStageTransform)
         {
-            LogManager.LogMsg("Create model: StageTransform", EventsMsgType.Debug);
+            LogManager.LogMsg("Create model: StageTransform", EventsMsgType.Info);
             viewModelStageTransform.DirtyRequest += (sender, e) => DataDirty = true;
         }
 
@@ -66,7 +66,7 @@ namespace StageModels
                 xmlData = XmlConfigHelper.XElementFromXmlConfigurationFile(PathToStageTransform);
                 if (xmlData == null)
                 {
-                    LogManager.LogMsg(String.Format("Error parsing XML configuration from {0}", PathToStageTransform), EventsMsgType.Error);
+                    LogManager.LogMsg(String.Format("Error parsing XML configuration from {0}", PathToStageTransform), EventsMsgType.Fatal);
                     return;
                 }
                 try
@@ -94,7 +94,7 @@ namespace StageModels
                 }
                 catch (Exception ex)
                 {
-                    LogManager.LogMsg(String.Format("Error parsing XML configuration from {0} Exception Caught: {1}", PathToStageTransform, ex), EventsMsgType.Error);
+                    LogManager.LogMsg(String.Format("Error parsing XML configuration from {0} Exception Caught: {1}", PathToStageTransform, ex), EventsMsgType.Fatal);
                 }
             }
         }
@@ -119,17 +119,17 @@ namespace StageModels
                 xmlData.UpdateXmlData("Rotary_Config_type", xelRotaryData);
 
                 if (XmlConfigHelper.SaveXmlConfiguration(PathToStageTransform, xmlData))
-                    LogManager.LogMsg(String.Format("File updated: '{0}'", PathToStageTransform), EventsMsgType.Debug);
+                    LogManager.LogMsg(String.Format("File updated: '{0}'", PathToStageTransform), EventsMsgType.Info);
                 else
                 {
-                    LogManager.LogMsg(String.Format("Error while saving Stage transform in '{0}'", PathToStageTransform), EventsMsgType.Error);
+                    LogManager.LogMsg(String.Format("Error while saving Stage transform in '{0}'", PathToStageTransform), EventsMsgType.Fatal);
                     return;
                 }
                 XmlFileToModelData();
             }
             catch (Exception ex)
             {
-                LogManager.LogMsg(String.Format("Error while saving Stage transform: {0}", ex.Message), EventsMsgType.Error);
+                LogManager.LogMsg(String.Format("Error while saving Stage transform: {0}", ex.Message), EventsMsgType.Fatal);
             }
         }
 

@@ -94,7 +94,7 @@ namespace StageConfigurationUtility2.WizardPages
         override public bool SavePageIsValidated()
         {
             // Model changes from the GUI are only saved after the page's own validations pass, and
-            // the page stays valid only if the save returns RC.GOOD. The same order holds for the
+            // the page stays valid only if the save returns RC.OK. The same order holds for the
             // rotary stage and conveyor pages.
             bool savePageIsValidated = base.SavePageIsValidated();
 
@@ -102,7 +102,7 @@ namespace StageConfigurationUtility2.WizardPages
             {
                 // Model is cast with 'as', so a Model that is not a StageConfigModel reaches the
                 // save as null.
-                savePageIsValidated = (WizardForm.LinearStagePage_SaveGuiChangesToModel(this.Model as StageConfigModel) == RC.GOOD);
+                savePageIsValidated = (WizardForm.LinearStagePage_SaveGuiChangesToModel(this.Model as StageConfigModel) == RC.OK);
             }
 
             return savePageIsValidated;
@@ -143,7 +143,7 @@ namespace StageConfigurationUtility2.WizardPages
 
             if (savePageIsValidated)
             {
-                savePageIsValidated = (WizardForm.RotaryStagePage_SaveGuiChangesToModel(this.Model as StageConfigModel) == RC.GOOD);
+                savePageIsValidated = (WizardForm.RotaryStagePage_SaveGuiChangesToModel(this.Model as StageConfigModel) == RC.OK);
             }
 
             return savePageIsValidated;
@@ -223,7 +223,7 @@ namespace StageConfigurationUtility2.WizardPages
 
             if (savePageIsValidated)
             {
-                savePageIsValidated = (WizardForm.ConveyorPage_SaveGuiChangesToModel(this.Model as StageConfigModel) == RC.GOOD);
+                savePageIsValidated = (WizardForm.ConveyorPage_SaveGuiChangesToModel(this.Model as StageConfigModel) == RC.OK);
             }
 
             return savePageIsValidated;
