@@ -14,8 +14,7 @@ namespace StageHelperClasses
         /// </summary>
         public FieldOfView(XElement element)
         {
-            var startElement = element.Elements("Start").FirstOrDefault();
-            Start = new FieldOfViewPoint(startElement);
+            Start = new FieldOfViewPoint(element.Elements("Start").FirstOrDefault());
             End = new FieldOfViewPoint(element.Elements("End").FirstOrDefault());
         }
 

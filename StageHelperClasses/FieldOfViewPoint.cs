@@ -22,8 +22,7 @@ namespace StageHelperClasses
             {
                 // The files are written with a dot decimal separator, whatever the machine's
                 // culture.
-                double value = double.Parse(element.Value, CultureInfo.InvariantCulture);
-                return (double)value / 1000;
+                return double.Parse(element.Value, CultureInfo.InvariantCulture) / 1000;
             }
             catch (Exception)
             {

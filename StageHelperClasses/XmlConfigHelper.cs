@@ -66,9 +66,7 @@ namespace StageHelperClasses
         {
             try
             {
-                var result = Environment.GetEnvironmentVariable("SPK_DATA_DIR");
-                result = result + "\\Default";
-                return result;
+                return Environment.GetEnvironmentVariable("SPK_DATA_DIR") + "\\Default";
             }
             catch
             {
@@ -87,8 +85,7 @@ namespace StageHelperClasses
             {
                 // Any load or parse error yields null, so callers cannot tell a missing file from
                 // a malformed one.
-                XElement currentCfg = XElement.Load(path);
-                return currentCfg;
+                return XElement.Load(path);
             }
             catch
             {
@@ -260,7 +257,7 @@ namespace StageHelperClasses
         /// <returns>Formatted error message.</returns>
         public static string ScanPackFailedMessage(SPK_RC rc)
         {
-            return $"ScanPack failed with error code: {rc.ToString()}";
+            return $"ScanPack failed with error code: {rc}";
         }
     }
 }
