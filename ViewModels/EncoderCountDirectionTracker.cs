@@ -129,10 +129,7 @@ namespace ViewModels
         {
             Indeterminate,
             Up,
-            Down,
-            None = Indeterminate,
-            ForwardRotation = Down,
-            ReverseRotation = Up
+            Down
         }
 
         public CountingDirection GetCountDirection()

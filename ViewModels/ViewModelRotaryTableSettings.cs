@@ -154,7 +154,7 @@ namespace ViewModels
         public void SetInvertEncoderCountDirection()
         {
             CountingDirection initialDirection = Parent.EncoderCountDirectionTracker.GetCountDirection();
-            EncoderCountDirectionModified = initialDirection != CountingDirection.None;
+            EncoderCountDirectionModified = initialDirection != CountingDirection.Indeterminate;
             if (EncoderCountDirectionModified)
             {
                 // When a direction was detected, flip the inversion if the detected count

@@ -26,10 +26,5 @@ namespace ViewModels
         ConveyorLINEAR_Z,
         FinishPageNormal,
         CURRENT_PAGE,
-        INTRODUCTION = Introduction,
-        SELECTION = GeneralConfiguration,
-        SYSTEM_TYPE = GeneralConfiguration,
-        Unset = NotYetAssigned,
-        FinishNormal = FinishPageNormal,
     }
 }

@@ -353,7 +353,7 @@ namespace StageConfigurationUtility2
         {
             // Unset ids and null pages are not stored, but the switch below still runs. A
             // duplicate id throws from base.Add before any event fires.
-            if(page != null && wizardPageId != WizardPageId.Unset)
+            if(page != null && wizardPageId != WizardPageId.NotYetAssigned)
                 base.Add(wizardPageId, page);
 
             //
@@ -435,7 +435,7 @@ namespace StageConfigurationUtility2
                     buttonName = Properties.Resources.ButtonTextConveyorLINEAR_Z;
                     break;
 
-                case WizardPageId.FinishNormal:
+                case WizardPageId.FinishPageNormal:
                     buttonName = Properties.Resources.ButtonTextFinishNormal;
                     break;
 
@@ -453,7 +453,7 @@ namespace StageConfigurationUtility2
         public void Synchronize(WizardPageId pageId)
         {
             // Unset is filtered out, so listeners only ever get real page ids.
-            if (pageId != WizardPageId.Unset)
+            if (pageId != WizardPageId.NotYetAssigned)
             {
                 if (PageMapEvents != null)
                     PageMapEvents(this, new Events.EventArgsPageMapSynchronize(pageId));
@@ -490,7 +490,7 @@ namespace StageConfigurationUtility2
         public void SendEnablementEvent(Page page, bool isFirstPage, bool isLastPage)
         {
             if (PageMapEvents != null)
-                PageMapEvents(this, new Events.EventArgsPageMapEnablement(page != null ? page.WizardPageId : WizardPageId.Unset, isFirstPage, isLastPage));
+                PageMapEvents(this, new Events.EventArgsPageMapEnablement(page != null ? page.WizardPageId : WizardPageId.NotYetAssigned, isFirstPage, isLastPage));
         }
 
         public void SetIsPageListFullyConstructed(bool isFullyConstructed)

@@ -310,8 +310,8 @@ namespace StageConfigurationUtility2
             PageList = new PageList(PageMap);
             PageMap.SetPageList(PageList);
             this.PageList.Clear();
-            PageList.Add(new Page(WizardPageId.INTRODUCTION, IntroductionPage, StageType.NULL));
-            PageList.Add(new Page(WizardPageId.SELECTION, SelectionPage, StageType.NULL));
+            PageList.Add(new Page(WizardPageId.Introduction, IntroductionPage, StageType.NULL));
+            PageList.Add(new Page(WizardPageId.GeneralConfiguration, SelectionPage, StageType.NULL));
 
             this.Load += WizardForm_Load;
             IntroductionPage.Initialize += IntroductionPage_Initialize;

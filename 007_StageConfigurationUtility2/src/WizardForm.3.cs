@@ -253,11 +253,11 @@ namespace StageConfigurationUtility2
             Page page = null;
             if (PageMap.TryGetValue(pageId, out page))
             {
-                // SYSTEM_TYPE is treated as a backward move and CURRENT_PAGE as staying in place;
+                // GeneralConfiguration is treated as a backward move and CURRENT_PAGE as staying in place;
                 // every other target counts as forward.
                 switch (pageId)
                 {
-                    case WizardPageId.SYSTEM_TYPE:
+                    case WizardPageId.GeneralConfiguration:
                         currentDirection = Direction.Backward;
                         break;
                     case WizardPageId.CURRENT_PAGE:

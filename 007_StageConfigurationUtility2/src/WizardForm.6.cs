@@ -575,13 +575,13 @@ namespace StageConfigurationUtility2
                     ViewModelStageTransform.ViewModelRotaryTableSettings.MeasuredCountsPerRevolution = 0;
                     pictureBoxEncoderCountsPerRevolutionStatusWindowIconImageBox.Image = SystemIcons.Error.ToBitmap();
                     break;
-                case EncoderCountDirectionTracker.CountingDirection.ForwardRotation:
-                case EncoderCountDirectionTracker.CountingDirection.ReverseRotation:
+                case EncoderCountDirectionTracker.CountingDirection.Down:
+                case EncoderCountDirectionTracker.CountingDirection.Up:
                 default:
                     // Reverse rotation takes the largest positive count and forward rotation the
                     // magnitude of the most negative count. Any unexpected direction value falls
                     // through to the forward branch.
-                    int extremeMeasured = measuredCountingDirection == EncoderCountDirectionTracker.CountingDirection.ReverseRotation
+                    int extremeMeasured = measuredCountingDirection == EncoderCountDirectionTracker.CountingDirection.Up
                         ? ViewModelStageTransform.EncoderCountDirectionTracker.CountsPerRevolutionMaximum
                         : Math.Abs(ViewModelStageTransform.EncoderCountDirectionTracker.CountsPerRevolutionMinimum);
 

@@ -118,8 +118,8 @@ namespace StageConfigurationUtility2
             StageParamsHelper.SystemTypeIsRotaryTable = radioButtonSystemTypeIsRotaryTable.Checked;
 
             PageList.Clear();
-            PageList.Add(new Page(WizardPageId.INTRODUCTION, IntroductionPage, StageType.NULL));
-            PageList.Add(new Page(WizardPageId.SELECTION, SelectionPage, StageType.NULL));
+            PageList.Add(new Page(WizardPageId.Introduction, IntroductionPage, StageType.NULL));
+            PageList.Add(new Page(WizardPageId.GeneralConfiguration, SelectionPage, StageType.NULL));
 
             bool isConveyor = radioButtonSystemTypeIsConveyor.Checked;
             AddStagePages(checkLinearX.Checked, isConveyor ? WizardPageId.ConveyorLINEAR_X : WizardPageId.StageLINEAR_X, WizardPageId.FinishStageX, StageType.LINEAR_X);
@@ -138,7 +138,7 @@ namespace StageConfigurationUtility2
                 PageList.Add(new Page(WizardPageId.IndexOffset, wizardPageRotaryTableIndexOffset, tableAxis));
                 PageList.Add(new Page(WizardPageId.FinishRotaryTable, wizardPageRotaryTableFinish, tableAxis));
             }
-            PageList.Add(new Page(WizardPageId.FinishNormal, FinishPage, StageType.NULL));
+            PageList.Add(new Page(WizardPageId.FinishPageNormal, FinishPage, StageType.NULL));
             PageMap.SetIsPageListFullyConstructed(true);
 
             // The list now stands on the page after this one, which is shown next.
