@@ -39,26 +39,26 @@ namespace ViewModels
         /// Null, empty or unparseable text leaves applyChange uncalled. Parsing uses the invariant
         /// culture, so "1,000" gives 1000.
         /// </summary>
-        public static void ConvertTextToInt(string soi, Action<int> applyChange)
+        public static void ConvertTextToInt(string text, Action<int> applyChange)
         {
-            if (!string.IsNullOrEmpty(soi))
+            if (!string.IsNullOrEmpty(text))
             {
-                int ToParse = 0;
-                if (int.TryParse(soi, NumberStyles.Number, CultureInfo.InvariantCulture, out ToParse))
+                int parsed = 0;
+                if (int.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out parsed))
                 {
-                    applyChange?.Invoke(ToParse);
+                    applyChange?.Invoke(parsed);
                 }
             }
         }
 
-        public static void ConvertTextToUint(string soi, Action<uint> applyChange)
+        public static void ConvertTextToUint(string text, Action<uint> applyChange)
         {
-            if (!string.IsNullOrEmpty(soi))
+            if (!string.IsNullOrEmpty(text))
             {
-                uint ToParse = 0u;
-                if (uint.TryParse(soi, NumberStyles.Number, CultureInfo.InvariantCulture, out ToParse))
+                uint parsed = 0u;
+                if (uint.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out parsed))
                 {
-                    applyChange?.Invoke(ToParse);
+                    applyChange?.Invoke(parsed);
                 }
             }
         }
@@ -66,14 +66,14 @@ namespace ViewModels
         /// <summary>
         /// Unlike the integer versions, this parses with the current culture.
         /// </summary>
-        public static void ConvertTextToFloat(string soi, Action<float> applyChange)
+        public static void ConvertTextToFloat(string text, Action<float> applyChange)
         {
-            if (!string.IsNullOrEmpty(soi))
+            if (!string.IsNullOrEmpty(text))
             {
-                float ToParse = 0f;
-                if (float.TryParse(soi, out ToParse))
+                float parsed = 0f;
+                if (float.TryParse(text, out parsed))
                 {
-                    applyChange?.Invoke(ToParse);
+                    applyChange?.Invoke(parsed);
                 }
             }
         }
