@@ -350,8 +350,8 @@ namespace ViewModels
         {
             StageTransformParameters    p = new StageTransformParameters();
 
-            p.stage2World.Dx    = (float)viewModelRotaryTableSettings.DistanceFromOriginX;
-            p.stage2World.Dy    = (float)viewModelRotaryTableSettings.DistanceFromOriginY;
+            p.stage2World.Dx    = viewModelRotaryTableSettings.DistanceFromOriginX;
+            p.stage2World.Dy    = viewModelRotaryTableSettings.DistanceFromOriginY;
 
             // rotaryData.Enable is always 0 in the produced parameters.
             p.rotaryData.Enable = 0;
