@@ -99,8 +99,8 @@ namespace StageModels
                 {
                     // Defaults set bits 1 and 2 of Config, giving Config = 3.
                     StageParams.PulseWidthUsec = 1;
-                    StageParams.Config |= 1;  // active high
-                    StageParams.Config |= 2;  // single-ended
+                    StageParams.Config |= (uint)STAGE_CONFIG.HOME_POLARITY;  // active high
+                    StageParams.Config |= (uint)STAGE_CONFIG.HOME_SINGE_ENDED;  // single-ended
                     xmlData = new XElement("Data", new XAttribute("rev", "0.0"), new XAttribute("type", "StageParameters"));
                     if ((ViewModelStageTransform?.IsEnabled ?? false)
                         && ((ViewModelStageTransform.IsEnabledAxisX && stageId == StageAxisId.STAGE_A)
@@ -178,8 +178,7 @@ namespace StageModels
                     var xe = xmlData.Elements("SensorIsPresent").FirstOrDefault();
                     if (xe != null)
                     {
-                        var val = Convert.ToBoolean(xe.Value);
-                        SensorIsPresent = val;
+                        SensorIsPresent = Convert.ToBoolean(xe.Value);
                     }
                     else
                     {
@@ -191,8 +190,7 @@ namespace StageModels
                     xe = xmlData.Elements("HeadIsConnected").FirstOrDefault();
                     if (xe != null)
                     {
-                        var val = Convert.ToBoolean(xe.Value);
-                        HeadIsConnected = val;
+                        HeadIsConnected = Convert.ToBoolean(xe.Value);
                     }
                     else
                     {
@@ -204,8 +202,7 @@ namespace StageModels
                     xe = xmlData.Elements("ConveyorMovesForward").FirstOrDefault();
                     if (xe != null)
                     {
-                        var val = Convert.ToBoolean(xe.Value);
-                        ConveyorMovesForward = val;
+                        ConveyorMovesForward = Convert.ToBoolean(xe.Value);
                     }
                     else
                     {
