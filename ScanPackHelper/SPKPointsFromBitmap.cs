@@ -66,8 +66,8 @@ namespace ScanPackHelper
                 out_file_name = Path.Combine(out_file_name, "halftone.bmp");
 
                 //Tiling bitmap size
-                int n = bmpTile.Width;
-                int nHeight = bmpTile.Height;
+                int tileWidth = bmpTile.Width;
+                int tileHeight = bmpTile.Height;
 
                 //create an intermediate bitmap
                 bmpIntermediate = new Bitmap(Bmp.Width, Bmp.Height);
@@ -83,7 +83,7 @@ namespace ScanPackHelper
                         float source_brightness = source_pix.GetBrightness();
 
                         //tiling pixel
-                        Color tiling_pix = bmpTile.GetPixel(j % n, i % nHeight);
+                        Color tiling_pix = bmpTile.GetPixel(j % tileWidth, i % tileHeight);
                         float tiling_brightness = tiling_pix.GetBrightness();
 
                         //Storage purpose transfer bitmap
