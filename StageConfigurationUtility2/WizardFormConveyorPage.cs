@@ -329,22 +329,22 @@ namespace StageConfigurationUtility2
                 //  telling the scann head as long as the  'SelfPositioning'  is checked.
                 //  If a conveyor moves in both spaces (it happens) the user can check the additional ones
                 //
-                SetCoordinationFlag(COORDINATI0N_FLAGS.TELL_FIELD_IGNORE_IN_ORIGIN, false);
-                SetCoordinationFlag(COORDINATI0N_FLAGS.TELL_MIRROR_IGNORE_IN_ORIGIN, false);
-                SetCoordinationFlag(COORDINATI0N_FLAGS.TELL_FOCUS_IGNORE_IN_ORIGIN, false);
-                SetCoordinationFlag(COORDINATI0N_FLAGS.TELL_DYNMIN_IGNORE_IN_ORIGIN, false);
+                SetCoordinationFlag(COORDINATION_FLAGS.TELL_FIELD_IGNORE_IN_ORIGIN, false);
+                SetCoordinationFlag(COORDINATION_FLAGS.TELL_MIRROR_IGNORE_IN_ORIGIN, false);
+                SetCoordinationFlag(COORDINATION_FLAGS.TELL_FOCUS_IGNORE_IN_ORIGIN, false);
+                SetCoordinationFlag(COORDINATION_FLAGS.TELL_DYNMIN_IGNORE_IN_ORIGIN, false);
                 
-                SetCoordinationFlag(COORDINATI0N_FLAGS.ASK_FIELD_IGNORE_IN_ORIGIN, false);
-                SetCoordinationFlag(COORDINATI0N_FLAGS.ASK_MIRROR_IGNORE_IN_ORIGIN, false);
-                SetCoordinationFlag(COORDINATI0N_FLAGS.ASK_FOCUS_IGNORE_IN_ORIGIN, false);
+                SetCoordinationFlag(COORDINATION_FLAGS.ASK_FIELD_IGNORE_IN_ORIGIN, false);
+                SetCoordinationFlag(COORDINATION_FLAGS.ASK_MIRROR_IGNORE_IN_ORIGIN, false);
+                SetCoordinationFlag(COORDINATION_FLAGS.ASK_FOCUS_IGNORE_IN_ORIGIN, false);
 
-                SetCoordinationFlag(COORDINATI0N_FLAGS.TELL_FIELD_INDIVIDUALLY, checkLinearX.Checked);
-                SetCoordinationFlag(COORDINATI0N_FLAGS.TELL_FOCUS_INDIVIDUALLY, checkLinearY.Checked);
-                SetCoordinationFlag(COORDINATI0N_FLAGS.TELL_DYNMIN_INDIVIDUALLY, checkLinearZ.Checked);
+                SetCoordinationFlag(COORDINATION_FLAGS.TELL_FIELD_INDIVIDUALLY, checkLinearX.Checked);
+                SetCoordinationFlag(COORDINATION_FLAGS.TELL_FOCUS_INDIVIDUALLY, checkLinearY.Checked);
+                SetCoordinationFlag(COORDINATION_FLAGS.TELL_DYNMIN_INDIVIDUALLY, checkLinearZ.Checked);
 
-                SetCoordinationFlag(COORDINATI0N_FLAGS.ASK_FIELD_INDIVIDUALLY, checkLinearX.Checked);
-                SetCoordinationFlag(COORDINATI0N_FLAGS.ASK_FOCUS_INDIVIDUALLY, checkLinearY.Checked);
-                SetCoordinationFlag(COORDINATI0N_FLAGS.ASK_DYNMIN_INDIVIDUALLY, checkLinearZ.Checked);
+                SetCoordinationFlag(COORDINATION_FLAGS.ASK_FIELD_INDIVIDUALLY, checkLinearX.Checked);
+                SetCoordinationFlag(COORDINATION_FLAGS.ASK_FOCUS_INDIVIDUALLY, checkLinearY.Checked);
+                SetCoordinationFlag(COORDINATION_FLAGS.ASK_DYNMIN_INDIVIDUALLY, checkLinearZ.Checked);
 
                 if (radioButtonConveyorUsesEncoder.Checked)
                 {

@@ -302,7 +302,7 @@ namespace StageConfigurationUtility2
             model.ModelDataToXmlFile();
         }
 
-        private void SetCoordinationFlag(COORDINATI0N_FLAGS mask, bool value)
+        private void SetCoordinationFlag(COORDINATION_FLAGS mask, bool value)
         {
             if (value)
             {

@@ -710,27 +710,27 @@ namespace StageConfigurationUtility2
                     // All four laser-out coordination flags are cleared for a slave. The per-axis
                     // scan-signal flags are only ever set here, never cleared, so an unchecked
                     // axis keeps whatever value it had.
-                    SetCoordinationFlag(COORDINATI0N_FLAGS.CONVEYOR_CONTROLS_OIS,
+                    SetCoordinationFlag(COORDINATION_FLAGS.CONVEYOR_CONTROLS_OIS,
                         false);
-                    SetCoordinationFlag(COORDINATI0N_FLAGS.ISO_CONTROLS_LASER_OUT,
+                    SetCoordinationFlag(COORDINATION_FLAGS.ISO_CONTROLS_LASER_OUT,
                         false);
-                    SetCoordinationFlag(COORDINATI0N_FLAGS.INVIEW_CONTROLS_LASER_OUT,
+                    SetCoordinationFlag(COORDINATION_FLAGS.INVIEW_CONTROLS_LASER_OUT,
                         false);
-                    SetCoordinationFlag(COORDINATI0N_FLAGS.INVIEW_HYST_CONTROLS_LASER_OUT,
+                    SetCoordinationFlag(COORDINATION_FLAGS.INVIEW_HYST_CONTROLS_LASER_OUT,
                         false);
                     if (checkLinearX.Checked)
                     {
-                        SetCoordinationFlag(COORDINATI0N_FLAGS.USE_X_STAGE_POSITION_ONLY_WITH_SCAN_SIGNAL,
+                        SetCoordinationFlag(COORDINATION_FLAGS.USE_X_STAGE_POSITION_ONLY_WITH_SCAN_SIGNAL,
                         true);
                     }
                     if (checkLinearY.Checked)
                     {
-                        SetCoordinationFlag(COORDINATI0N_FLAGS.USE_Y_STAGE_POSITION_ONLY_WITH_SCAN_SIGNAL,
+                        SetCoordinationFlag(COORDINATION_FLAGS.USE_Y_STAGE_POSITION_ONLY_WITH_SCAN_SIGNAL,
                         true);
                     }
                     if (checkLinearZ.Checked)
                     {
-                        SetCoordinationFlag(COORDINATI0N_FLAGS.USE_Z_STAGE_POSITION_ONLY_WITH_SCAN_SIGNAL,
+                        SetCoordinationFlag(COORDINATION_FLAGS.USE_Z_STAGE_POSITION_ONLY_WITH_SCAN_SIGNAL,
                         true);
                     }
                     model.StageParams.PulseWidthUsec = 1.0f; //don't match to master

@@ -37,7 +37,7 @@ namespace StageScannerCoordinationControl
             this.grBoxInViewHyst = CreatePointGroup("In view hysteresis (m)", "Hyst");
             this.grBoxInView = CreatePointGroup("In view (m)", "InView");
 
-            string[] flagNames = Enum.GetNames(typeof(COORDINATI0N_FLAGS));
+            string[] flagNames = Enum.GetNames(typeof(COORDINATION_FLAGS));
             this.grBoxFlags = new GroupBox { Text = "Flags", Dock = DockStyle.Top, Height = 25 + 22 * ((flagNames.Length + 1) / 2) };
             for (int i = 0; i < flagNames.Length; i++)
             {
@@ -146,7 +146,7 @@ namespace StageScannerCoordinationControl
                 uint flags = this.coordinationModel.CoordinationParams.Flags;
                 foreach (CheckBox checkBox in this.grBoxFlags.Controls.OfType<CheckBox>())
                 {
-                    uint flag = (uint)(COORDINATI0N_FLAGS)Enum.Parse(typeof(COORDINATI0N_FLAGS), checkBox.Tag.ToString());
+                    uint flag = (uint)(COORDINATION_FLAGS)Enum.Parse(typeof(COORDINATION_FLAGS), checkBox.Tag.ToString());
                     checkBox.Checked = (flags & flag) != 0;
                 }
                 ShowSegment(this.grBoxInView, this.coordinationModel.inView);
@@ -201,7 +201,7 @@ namespace StageScannerCoordinationControl
                 uint flags = this.coordinationModel.CoordinationParams.Flags;
                 foreach (CheckBox checkBox in this.grBoxFlags.Controls.OfType<CheckBox>())
                 {
-                    uint flag = (uint)(COORDINATI0N_FLAGS)Enum.Parse(typeof(COORDINATI0N_FLAGS), checkBox.Tag.ToString());
+                    uint flag = (uint)(COORDINATION_FLAGS)Enum.Parse(typeof(COORDINATION_FLAGS), checkBox.Tag.ToString());
                     flags.SetFlag(checkBox.Checked, flag);
                 }
                 this.coordinationModel.CoordinationParams.Flags = flags;

@@ -68,7 +68,7 @@ namespace ScanPackHelper
     }
 
     [Flags]
-    public enum COORDINATI0N_FLAGS : uint
+    public enum COORDINATION_FLAGS : uint
     {
         USE_X_STAGE_POSITION_ONLY_WITH_SCAN_SIGNAL = 0x1,
         USE_Y_STAGE_POSITION_ONLY_WITH_SCAN_SIGNAL = 0x2,
